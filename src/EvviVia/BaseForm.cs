@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Threading;
+using EvviVia.Entities;
+
+namespace EvviVia
+{
+	public class BaseForm : Form
+	{
+		public Thread workerThread;
+
+		protected bool Kaydedildi = false;
+		protected bool isUpdate = false;
+		protected bool closeOverride = false;
+
+		public bool finished = false;
+		public bool error = false;
+
+		public void HandleException(Exception ex)
+		{
+			if (ex.InnerException != null)
+				MessageBox.Show(ex.InnerException.Message, ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			else
+				MessageBox.Show(ex.Message, "Hata!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+		}
+
+		public bool GetParameterBoolean(string paramName)
+		{ 
+			return bool.Parse(Program.Parameters.FirstOrDefault(m => m.Name == paramName).Value);
+		}
+
+		public void HandleSize(Form x)
+		{
+			x.Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
+			x.Height = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
+		}
+
+		public double Yuvarla(double sayi)
+		{
+			return Math.Round(sayi, 2);
+		}
+
+		public void Focus(Control c, System.Windows.Forms.KeyEventArgs e)
+		{
+			if (e != null)
+			{
+				e.Handled = true;
+				if (e.KeyCode == System.Windows.Forms.Keys.Enter || e.KeyCode == System.Windows.Forms.Keys.Tab)
+					c.Focus();
+			}
+		}
+
+		public void selectAllTextBox(TextBox txtBox)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer()
+			{
+				Interval = 100,
+				Enabled = true
+			};
+
+			timer.Tick += (c, d) =>
+			{
+				try
+				{
+					txtBox.SelectAll();
+					timer.Dispose();
+				}
+				catch { }
+			};
+		}
+
+		public void UpdateControl(Control c, string text)
+		{
+			c.Text = text;
+			Application.DoEvents();
+		}
+
+		public void ThreadStart(Action target)
+		{
+			ThreadStart eventSend = new ThreadStart(target);
+			workerThread = new Thread(eventSend);
+			workerThread.Start();
+			workerThread.IsBackground = true;
+		}
+
+		public string DokumanTipiDonustur(string tip, bool fromShortToLong)
+		{
+			string returnString = "";
+
+			if (fromShortToLong)
+			{
+				switch (tip)
+				{
+					case "AF": returnString = "Alış Faturası"; break;
+					case "SF": returnString = "Satış Faturası"; break;
+					case "AIF": returnString = "Alış İade Faturası"; break;
+					case "SIF": returnString = "Satış İade Faturası"; break;
+					case "AI": returnString = "Alış İrsaliyesi"; break;
+					case "SI": returnString = "Satış İrsaliyesi"; break;
+					case "AII": returnString = "Alış İade İrsaliyesi"; break;
+					case "SII": returnString = "Satış İade İrsaliyesi"; break;
+					default: returnString = tip;break;
+				}
+			}
+			else
+			{
+				switch (tip)
+				{
+					case "Alış Faturası": returnString = "AF"; break;
+					case "Satış Faturası": returnString = "SF"; break;
+					case "Alış İade Faturası": returnString = "AIF"; break;
+					case "Satış İade Faturası": returnString = "SIF"; break;
+					case "Alış İrsaliyesi": returnString = "AI"; break;
+					case "Satış İrsaliyesi": returnString = "SI"; break;
+					case "Alış İade İrsaliyesi": returnString = "AII"; break;
+					case "Satış İade İrsaliyesi": returnString = "SII"; break;
+					default: returnString = tip; break;
+				}
+			}
+
+			return returnString;
+		}
+
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
+			this.ClientSize = new System.Drawing.Size(638, 455);
+			this.Name = "BaseForm";
+			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+			this.ResumeLayout(false);
+		}
+	}
+}
