@@ -22,11 +22,14 @@ namespace EvviVia.Data_Operations
         {
             sqlConnString = "";
             mysqlConnString = "";
-            string dir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-            sqlConnString = "Data Source=" + dir + @"\terminal.db;Version=3;";
+            string dir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            bool yeniVeritabani = !File.Exists(Path.Combine(dir, "terminal.db"));
+            sqlConnString = "Data Source=" + Path.Combine(dir, "terminal.db") + ";Version=3;";
             using (SQLiteConnection conn = new SQLiteConnection(sqlConnString))
             {
                 conn.Open();
+                if (yeniVeritabani)
+                    new SQLiteCommand(File.ReadAllText(Path.Combine(dir, "terminal.sql")), conn).ExecuteNonQuery();
                 SQLiteCommand cmd = new SQLiteCommand();
                 cmd.Connection = conn;
                 cmd.CommandText = "PRAGMA table_info(kullanicilar);";
@@ -73,7 +76,7 @@ namespace EvviVia.Data_Operations
         {
             try
             {
-                string yol = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + @"\jbibaglanti.xml";
+                string yol = Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "jbibaglanti.xml");
                 if (!File.Exists(yol))
                     throw new Exception("Hata Kodu - 016: Dosya Okunamadı!", new FileNotFoundException(yol));
                 string conString = "";
@@ -587,7 +590,7 @@ INSERT INTO terminaletiketyazdirma SET stokid = @stokid, kullanici = @kullanici"
                     if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
                     {
                         using (SQLiteCommand cmd = new SQLiteCommand(@"
-                select Id, Cinsi,Kod from stoklar
+                select Id, Cinsi,Kodu from stoklar
                 WHERE BarkodKodu = @barkod", conn))
                         {
                             cmd.Parameters.AddWithValue("@barkod", barkod.Substring(2, 5));
@@ -604,7 +607,7 @@ INSERT INTO terminaletiketyazdirma SET stokid = @stokid, kullanici = @kullanici"
                     else
                     {
                         using (SQLiteCommand cmd = new SQLiteCommand(@"
-                select Id, Cinsi,Kod from stoklar
+                select Id, Cinsi,Kodu from stoklar
                 WHERE BarkodKodu = @barkod", conn))
                         {
                             cmd.Parameters.AddWithValue("@barkod", barkod);

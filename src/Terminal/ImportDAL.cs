@@ -800,7 +800,7 @@ WHERE dovizler.aktif group by dovizkodu
                                 _4_dovizkodu.Value = fiyat.DovizKodu;
                                 _3_fiyatcinsi.Value = fiyat.FiyatCinsi;
                                 _10_id.Value = fiyat.Id;
-                                _11_kdvdahil.Value = fiyat.KdvDahil;
+                                _11_kdvdahil.Value = fiyat.KdvDahil.ToString();
                                 _2_stokid.Value = fiyat.StokId;
                                 _6_tarih.Value = fiyat.Tarih;
                                 _9_tutar.Value = fiyat.Tutar;

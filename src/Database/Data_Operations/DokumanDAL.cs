@@ -182,7 +182,7 @@ namespace EvviVia.Data_Operations
                 Kdv1, Kdv2, Kdv3, Kdv4, Kdv5, Kdv1Toplam, Kdv2Toplam, Kdv3Toplam,
                 Kdv4Toplam, Kdv5Toplam, ToplamKdv, GenelToplam, KayitTarihi, EvrakSeriNo,
                 DovizKodu, Kur, VadeTarihi, VadeGun, Efatura)
-                VALUES(@tip, @tarih, @evrakno, @depoKodu, @subeKodu, @cariid, @kdv, @gonderildi,
+                VALUES(@tip, @tarih, @evrakno, @depoKodu, @subeKodu, @Cariid, @kdv, @gonderildi,
                 @HesapKodu, @Unvan, @Tutar, @Kalemiskonto, @AraToplam, 
                 @Kdv1, @Kdv2, @Kdv3, @Kdv4, @Kdv5, @Kdv1Toplam, @Kdv2Toplam, @Kdv3Toplam,
                 @Kdv4Toplam, @Kdv5Toplam, @ToplamKdv, @GenelToplam, date('now'), @EvrakSeriNo,
@@ -633,7 +633,7 @@ namespace EvviVia.Data_Operations
                             cmd.Parameters.AddWithValue("@alissatis", alissatis.ToString());
                             cmd.Parameters.AddWithValue("@stokid", row.StokId);
                             if (!string.IsNullOrEmpty(fiyatCinsi))
-                                cmd.Parameters.AddWithValue("@fiyatCinsi", fiyatCinsi);
+                                cmd.Parameters.AddWithValue("@fiyatcinsi", fiyatCinsi);
                             SQLiteDataReader rd = cmd.ExecuteReader();
                             while (rd.Read())
                             {
@@ -728,7 +728,7 @@ namespace EvviVia.Data_Operations
                             cmd.Parameters.AddWithValue("@alissatis", alissatis.ToString());
                             cmd.Parameters.AddWithValue("@stokid", row.StokId);
                             if (!String.IsNullOrEmpty(fiyatCinsi))
-                                cmd.Parameters.AddWithValue("@fiyatCinsi", fiyatCinsi);
+                                cmd.Parameters.AddWithValue("@fiyatcinsi", fiyatCinsi);
                             SQLiteDataReader rd = cmd.ExecuteReader();
                             while (rd.Read())
                             {

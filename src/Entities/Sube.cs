@@ -1,0 +1,8 @@
+namespace EvviVia.Entities
+{
+    public class Sube
+    {
+        public int Id { get; set; }
+        public string Kodu { get; set; }
+    }
+}

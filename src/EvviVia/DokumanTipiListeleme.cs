@@ -1,0 +1,9 @@
+namespace EvviVia
+{
+    public enum DokumanTipiListeleme
+    {
+        TUMU,
+        SADECEFATURAIRSALIYE,
+        SADECESATISFISI
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvviVia.Data_Operations;
+using EvviVia.Entities;
+using Xunit;
+
+namespace EvviVia.Tests
+{
+    public class VeriKatmaniTestleri
+    {
+        private readonly DokumanDAL dokumanDAL = new DokumanDAL();
+
+        public VeriKatmaniTestleri()
+        {
+            TestOrtam.YeniTerminalDb();
+            TestOrtam.Stok(10, "STK10", "Kalem", "8690000000010");
+            TestOrtam.Sql(@"INSERT INTO fiyatlar VALUES ('Perakende', 10, 'P1', 'TL', 'S', '2026-01-01', 'ADET', 0, 12.5, 1, 'H');
+                            INSERT INTO fiyatlar VALUES ('Toptan', 10, 'T1', 'TL', 'S', '2026-01-01', 'ADET', 0, 10, 2, 'H');");
+        }
+
+        [Fact]
+        public void KaydedilenDokumanKalemleriyleGeriOkunur()
+        {
+            DokumanRow satir = dokumanDAL.BarkoddanSatirOlustur("8690000000010", 'S', "", 0, false);
+            satir.Miktar = 3;
+            var d = new Dokuman
+            {
+                Tip = "SF", Tarih = "2026-12-01", EvrakNo = "", EvrakSeriNo = "", DepoKodu = "MERKEZ", SubeKodu = "MERKEZ",
+                DovizKodu = "TL", Kur = 1, Cari = new Cari { Id = 5, HesapKodu = "120.01", Unvan = "Alıcı" },
+                Kalemler = new List<DokumanRow> { satir }, VadeTarihi = new DateTime(2026, 12, 31)
+            };
+
+            dokumanDAL.DokumaniKaydet(d);
+
+            Dokuman okunan = dokumanDAL.TumGonderilmemisDokumanlariGetir(DokumanTipiListeleme.TUMU).Single();
+            Assert.Equal("SF", okunan.Tip);
+            Assert.Equal(5, okunan.Cari.Id);
+            DokumanRow kalem = dokumanDAL.KalemleriGetir(okunan.Id).Single();
+            Assert.Equal("STK10", kalem.StokKodu);
+            Assert.Equal(3, kalem.Miktar);
+        }
+
+        [Fact]
+        public void FiyatCinsiVerilenBarkodSatiriOFiyatiAlir()
+        {
+            DokumanRow satir = dokumanDAL.BarkoddanSatirOlustur("8690000000010", 'S', "T1", 0, false);
+
+            Assert.Equal(10, satir.Fiyat);
+        }
+
+        [Fact]
+        public void SayimBarkodKontroluStokuBarkoddanBulur()
+        {
+            StringString stok = DAL.SayimBarkodKontrol("8690000000010");
+
+            Assert.Equal("STK10", stok.String1);
+            Assert.Equal("Kalem", stok.String2);
+        }
+    }
+}
