@@ -22,6 +22,20 @@ namespace EvviVia
         {
             Application.EnableVisualStyles();
             IsDemo = DemoMu(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lisans.txt"));
+            Basla();
+        }
+
+        /// <summary>
+        /// Giriş ekranını gösterir; kullanıcı giriş yaptıysa tanımları ve parametreleri yükleyip ana ekranı açar.
+        /// </summary>
+        public static void Basla()
+        {
+            using (FrmGiris giris = new FrmGiris())
+                Application.Run(giris);
+            if (Kullanici == null)
+                return;
+            Tanimlar = DAL.TanimlariGetir();
+            Parameters = Parameter.Yukle();
         }
 
         /// <summary>

@@ -224,6 +224,7 @@ PRAGMA foreign_keys = on;
 BEGIN TRANSACTION;
 DROP TABLE kullanicilar;
 DROP TABLE tanimlar;
+DELETE FROM kullanicilar_ek;
 CREATE TABLE kullanicilar (
     UserID               VARCHAR (100),
     RumuzKodu            VARCHAR (100),
