@@ -471,37 +471,37 @@ namespace EvviVia {
             
             public event muhasebegruplariRowChangeEventHandler muhasebegruplariRowChanging {
                 add {
-                    this.mm += value;
+                    this.muhasebegruplariRowChangingHandler += value;
                 }
                 remove {
-                    this.mm -= value;
+                    this.muhasebegruplariRowChangingHandler -= value;
                 }
             }
             
             public event muhasebegruplariRowChangeEventHandler muhasebegruplariRowChanged {
                 add {
-                    this.mn += value;
+                    this.muhasebegruplariRowChangedHandler += value;
                 }
                 remove {
-                    this.mn -= value;
+                    this.muhasebegruplariRowChangedHandler -= value;
                 }
             }
             
             public event muhasebegruplariRowChangeEventHandler muhasebegruplariRowDeleting {
                 add {
-                    this.mo += value;
+                    this.muhasebegruplariRowDeletingHandler += value;
                 }
                 remove {
-                    this.mo -= value;
+                    this.muhasebegruplariRowDeletingHandler -= value;
                 }
             }
             
             public event muhasebegruplariRowChangeEventHandler muhasebegruplariRowDeleted {
                 add {
-                    this.mp += value;
+                    this.muhasebegruplariRowDeletedHandler += value;
                 }
                 remove {
-                    this.mp -= value;
+                    this.muhasebegruplariRowDeletedHandler -= value;
                 }
             }
             
@@ -609,32 +609,32 @@ namespace EvviVia {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mn != null)) {
-                    this.mn(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
+                if ((this.muhasebegruplariRowChangedHandler != null)) {
+                    this.muhasebegruplariRowChangedHandler(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.mm != null)) {
-                    this.mm(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
+                if ((this.muhasebegruplariRowChangingHandler != null)) {
+                    this.muhasebegruplariRowChangingHandler(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.mp != null)) {
-                    this.mp(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
+                if ((this.muhasebegruplariRowDeletedHandler != null)) {
+                    this.muhasebegruplariRowDeletedHandler(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mo != null)) {
-                    this.mo(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
+                if ((this.muhasebegruplariRowDeletingHandler != null)) {
+                    this.muhasebegruplariRowDeletingHandler(this, new muhasebegruplariRowChangeEvent(((muhasebegruplariRow)(e.Row)), e.Action));
                 }
             }
             

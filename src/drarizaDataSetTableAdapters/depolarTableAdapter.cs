@@ -126,6 +126,7 @@ namespace EvviVia.drarizaDataSetTableAdapters
             param.DbType = DbType.Int32;
             param.SourceColumn = "DepoKodu";
             param.SourceVersion = DataRowVersion.Original;
+            param.SourceColumnNullMapping = true;
             _adapter.DeleteCommand.Parameters.Add(param);
             param = new SQLiteParameter();
             param.ParameterName = "@Original_DepoKodu";
@@ -139,6 +140,7 @@ namespace EvviVia.drarizaDataSetTableAdapters
             param.DbType = DbType.Int32;
             param.SourceColumn = "DepoSube";
             param.SourceVersion = DataRowVersion.Original;
+            param.SourceColumnNullMapping = true;
             _adapter.DeleteCommand.Parameters.Add(param);
             param = new SQLiteParameter();
             param.ParameterName = "@Original_DepoSube";
@@ -201,6 +203,7 @@ namespace EvviVia.drarizaDataSetTableAdapters
             param.DbType = DbType.Int32;
             param.SourceColumn = "DepoKodu";
             param.SourceVersion = DataRowVersion.Original;
+            param.SourceColumnNullMapping = true;
             _adapter.UpdateCommand.Parameters.Add(param);
             param = new SQLiteParameter();
             param.ParameterName = "@Original_DepoKodu";
@@ -214,6 +217,7 @@ namespace EvviVia.drarizaDataSetTableAdapters
             param.DbType = DbType.Int32;
             param.SourceColumn = "DepoSube";
             param.SourceVersion = DataRowVersion.Original;
+            param.SourceColumnNullMapping = true;
             _adapter.UpdateCommand.Parameters.Add(param);
             param = new SQLiteParameter();
             param.ParameterName = "@Original_DepoSube";
@@ -227,7 +231,7 @@ namespace EvviVia.drarizaDataSetTableAdapters
         private void InitConnection()
         {
             _connection = new SQLiteConnection();
-            _connection.ConnectionString = "data source=\"C:\\Users\\appuser\\Desktop\\EvviVia CE7\\EvviVia\\terminal.db\"";
+            _connection.ConnectionString = EvviVia.Data_Operations.DAL.sqlConnString;
         }
 
         [DebuggerNonUserCode]

@@ -57,5 +57,18 @@ namespace EvviVia.Tests
             Assert.Equal("STK10", stok.String1);
             Assert.Equal("Kalem", stok.String2);
         }
+            [Fact]
+        public void SunucudanAlinanKdvDahilFiyatKdvDahilSayilir()
+        {
+            TestOrtam.Sunucu("DELETE FROM fiyatlar WHERE StokId = 9001; INSERT INTO fiyatlar (Aciklama, StokId, FiyatCinsi, DovizKodu, AlisSatis, Tarih, Birim, Vade, Fiyat, KdvDahil) VALUES ('Perakende', 9001, 'P9', 'TL', 'S', '2026-01-01', 'ADET', 0, 120, 'D')");
+            TestOrtam.Stok(9001, "STK9001", "Defter", "8690000009001");
+            var import = new ImportDAL();
+            List<Fiyat> fiyatlar = import.FiyatlariAl(0, 100000).Where(f => f.StokId == 9001).ToList();
+
+            import.FiyatlariAktar(fiyatlar, 0, fiyatlar.Count);
+
+            Assert.Equal(100, dokumanDAL.BarkoddanSatirOlustur("8690000009001", 'S', "P9", 0, false).Fiyat);
+            Assert.Equal(120, dokumanDAL.BarkoddanSatirOlustur("8690000009001", 'S', "P9", 0, true).Fiyat);
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace EvviVia.Data_Operations
                 Kdv5Toplam = @Kdv5Toplam,
                 ToplamKdv = @ToplamKdv,
                 GenelToplam = @GenelToplam,
-                KayitTarihi = date('now'),
+                KayitTarihi = datetime('now', 'start of day'),
                 EvrakSeriNo = @EvrakSeriNo,
                 DovizKodu = @DovizKodu,
                 Kur = @Kur,
@@ -185,7 +185,7 @@ namespace EvviVia.Data_Operations
                 VALUES(@tip, @tarih, @evrakno, @depoKodu, @subeKodu, @Cariid, @kdv, @gonderildi,
                 @HesapKodu, @Unvan, @Tutar, @Kalemiskonto, @AraToplam, 
                 @Kdv1, @Kdv2, @Kdv3, @Kdv4, @Kdv5, @Kdv1Toplam, @Kdv2Toplam, @Kdv3Toplam,
-                @Kdv4Toplam, @Kdv5Toplam, @ToplamKdv, @GenelToplam, date('now'), @EvrakSeriNo,
+                @Kdv4Toplam, @Kdv5Toplam, @ToplamKdv, @GenelToplam, datetime('now', 'start of day'), @EvrakSeriNo,
                 @DovizKodu, @Kur, @vadetarihi, @vadegun, @efatura);", conn);
                     using (cmd)
                     {

@@ -226,7 +226,7 @@ namespace EvviVia.drarizaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SQLite.SQLiteConnection();
-            this._connection.ConnectionString = "data source=\"C:\\Users\\user\\Desktop\\EvviVia CE7\\EvviVia\\terminal.db\"";
+            this._connection.ConnectionString = global::EvviVia.Data_Operations.DAL.sqlConnString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

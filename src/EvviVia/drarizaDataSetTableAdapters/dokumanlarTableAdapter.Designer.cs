@@ -322,12 +322,19 @@ namespace EvviVia.drarizaDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@Original_VadeGun", global::System.Data.DbType.Int32, "VadeGun", global::System.Data.DataRowVersion.Original));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@IsNull_Efatura", global::System.Data.DbType.Int32, "Efatura", global::System.Data.DataRowVersion.Original));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@Original_Efatura", global::System.Data.DbType.Int32, "Efatura", global::System.Data.DataRowVersion.Original));
+            // The @IsNull_X parameters must get 1/0 (is the original value NULL?), not the column value itself.
+            foreach (global::System.Data.SQLite.SQLiteParameter parameter in this._adapter.DeleteCommand.Parameters) {
+                parameter.SourceColumnNullMapping = parameter.ParameterName.StartsWith("@IsNull_", global::System.StringComparison.Ordinal);
+            }
+            foreach (global::System.Data.SQLite.SQLiteParameter parameter in this._adapter.UpdateCommand.Parameters) {
+                parameter.SourceColumnNullMapping = parameter.ParameterName.StartsWith("@IsNull_", global::System.StringComparison.Ordinal);
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SQLite.SQLiteConnection();
-            this._connection.ConnectionString = "data source=\"C:\\Users\\user\\Desktop\\EvviVia CE7\\EvviVia\\terminal.db\"";
+            this._connection.ConnectionString = global::EvviVia.Data_Operations.DAL.sqlConnString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -12,7 +12,6 @@ namespace EvviVia {
         ///</summary>
         public partial class dokumanlarRow : global::System.Data.DataRow {
 
-            private dokumanlarDataTable tabledokumanlar;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKdv2Null() {
                 this[this.tabledokumanlar.Kdv2Column] = global::System.Convert.DBNull;
