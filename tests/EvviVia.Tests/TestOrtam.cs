@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Reflection;
 using EvviVia;
 using EvviVia.Data_Operations;
 using EvviVia.Entities;
@@ -72,6 +73,18 @@ namespace EvviVia.Tests
         {
             Sql($@"INSERT INTO stoklar (Kodu, Cinsi, Iskonto, AlisKdv, SatisKdv, YeniMi, BarkodKodu, BarkodTipi, Id, Birim, Carpan, serinotakibi)
                    VALUES ('{kodu}', '{cinsi}', 0, {alisKdv}, {satisKdv}, 0, '{barkod}', 'EAN13', {id}, 'ADET', 1, 0)");
+        }
+            /// <summary>Bir formun özel olay metodunu (sender, EventArgs) çağırır.</summary>
+        public static void Cagir(object form, string metod)
+        {
+            form.GetType().GetMethod(metod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>Bir formun özel alanını (kontrolünü) döndürür.</summary>
+        public static T Alan<T>(object form, string ad)
+        {
+            return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
     }
 }

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EvviVia.Tests
+{
+    public class GirisTestleri
+    {
+        public GirisTestleri()
+        {
+            TestOrtam.YeniTerminalDb();
+            Program.Kullanici = null;
+        }
+
+        private static void KullaniciEkle(string userId, string sifre, int terminalKullanicisi)
+        {
+            TestOrtam.Sql($@"INSERT INTO kullanicilar (UserID, RumuzKodu, Sifre, TerminalKullanicisi, YeniAlisFat) VALUES ('{userId}', 'R{userId}', '{sifre}', {terminalKullanicisi}, 1);
+                             INSERT INTO kullanicilar_ek (kullaniciid, boscariid) VALUES ('{userId}', NULL);");
+        }
+
+        private static System.Collections.Generic.List<string> GirisYap(string userId, string sifre)
+        {
+            using (var giris = new FrmGiris())
+            {
+                TestOrtam.Alan<ComboBox>(giris, "cmbKullanici").Text = userId;
+                TestOrtam.Alan<TextBox>(giris, "txtSifre").Text = sifre;
+                return MesajKutusu.Yakala(() => TestOrtam.Cagir(giris, "menuGiris_Click"));
+            }
+        }
+
+        [Fact]
+        public void YanlisSifreReddedilir()
+        {
+            KullaniciEkle("ali", "1234", 1);
+
+            var mesajlar = GirisYap("ali", "9999");
+
+            Assert.Contains("hatalı", mesajlar.Single());
+            Assert.Null(Program.Kullanici);
+        }
+
+        [Fact]
+        public void TerminalKullanicisiOlmayanReddedilir()
+        {
+            KullaniciEkle("veli", "1234", 0);
+
+            var mesajlar = GirisYap("veli", "1234");
+
+            Assert.Contains("terminal kullanıcısı değil", mesajlar.Single());
+            Assert.Null(Program.Kullanici);
+        }
+
+        [Fact]
+        public void LisansAnahtariYoksaVeyaTutmuyorsaDemoModudur()
+        {
+            string dosya = Path.GetTempFileName();
+            File.WriteAllText(dosya, "0000-0000-0000-0000-0000-0000-0000-0000");
+
+            Assert.True(Program.DemoMu(dosya));
+            File.Delete(dosya);
+            Assert.True(Program.DemoMu(dosya));
+        }
+            [Fact]
+        public void IlkKurulumdaSunucudanGuncellenipGirisYapilir()
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var giris = Application.OpenForms.OfType<FrmGiris>().FirstOrDefault();
+                if (giris == null) return;
+                timer.Stop();
+                TestOrtam.Cagir(giris, "menuGuncelle_Click");
+                TestOrtam.Alan<ComboBox>(giris, "cmbKullanici").Text = "test";
+                TestOrtam.Alan<TextBox>(giris, "txtSifre").Text = "1234";
+                TestOrtam.Cagir(giris, "menuGiris_Click");
+            };
+            timer.Start();
+
+            var mesajlar = MesajKutusu.Yakala(() => Program.Basla());
+
+            Assert.Equal(new[] { "Kullanıcılar ve tanımlar güncellendi." }, mesajlar);
+            Assert.Equal("T01", Program.Kullanici.Kodu);
+            Assert.Equal("TL", Program.Tanimlar["DovizKodu"]);
+            Assert.Equal("True", Program.Parameters.Single(p => p.Name == "Param_AyniKalemdeYeniSatir").Value);
+        }
+    }
+}
