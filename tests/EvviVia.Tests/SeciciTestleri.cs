@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvviVia.Data_Operations;
+using EvviVia.Entities;
+using Xunit;
+
+namespace EvviVia.Tests
+{
+    public class SeciciTestleri
+    {
+        public SeciciTestleri()
+        {
+            TestOrtam.YeniTerminalDb();
+        }
+
+        private static object Alan(Form f, string ad)
+        {
+            return f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        private static void Cagir(Form f, string ad)
+        {
+            f.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void AcilanYeniStokSunucudaAcilirVeYerelIdYenilenir()
+        {
+            TestOrtam.Sql(@"INSERT INTO barkodtipleri VALUES (1, 'EAN13');
+                            INSERT INTO birimler VALUES (1, 'ADET', 1);
+                            INSERT INTO muhasebegruplari VALUES (7, 'Ticari Mal', 20, 'TM', '153', '600', '153', '610');");
+            string barkod = "869" + DateTime.Now.Ticks.ToString().Substring(8);
+            List<string> mesajlar = null;
+
+            MesajKutusu.Yakala(() => new FrmStokAc(barkod).ShowDialog(), pencere =>
+            {
+                mesajlar = MesajKutusu.Yakala(() => Cagir(pencere, "menuKaydet_Click"));
+                ((TextBox)Alan(pencere, "txtKodu")).Text = "Y-" + barkod;
+                ((TextBox)Alan(pencere, "txtCinsi")).Text = "Yeni Kalem";
+                mesajlar.AddRange(MesajKutusu.Yakala(() => Cagir(pencere, "menuKaydet_Click")));
+            });
+
+            Assert.Equal(new[] { "Kodu, cinsi, barkod, barkod tipi, birim ve muhasebe grubu boş bırakılamaz!", "Stok kaydedildi." }, mesajlar);
+            int geciciId = Convert.ToInt32(TestOrtam.SqlDeger($"SELECT Id FROM stoklar WHERE BarkodKodu = '{barkod}' AND YeniMi = 1"));
+            Assert.True(geciciId < 0);
+
+            new ExportDAL().YeniStoklariJBIdaAc();
+
+            int sunucuId = Convert.ToInt32(TestOrtam.SunucuDeger($"SELECT StokId FROM stokbarkodlari WHERE BarkodKodu = '{barkod}'"));
+            Assert.Equal("Y-" + barkod, TestOrtam.SunucuDeger($"SELECT Kodu FROM stok WHERE id = {sunucuId}"));
+            Assert.Equal(7, Convert.ToInt32(TestOrtam.SunucuDeger($"SELECT GrupId FROM stokmuhgrup WHERE StokId = {sunucuId}")));
+            Assert.Equal(sunucuId, Convert.ToInt32(TestOrtam.SqlDeger($"SELECT Id FROM stoklar WHERE BarkodKodu = '{barkod}' AND YeniMi = 0")));
+        }
+
+        [Fact]
+        public void FiyatSatirinBirimineVeKdvDurumunaCevrilir()
+        {
+            TestOrtam.Stok(10, "STK10", "Kalem", "8690000000010");
+            TestOrtam.Sql(@"INSERT INTO birimler VALUES (1, 'ADET', 1);
+                            INSERT INTO birimler VALUES (2, 'KOLI', 12);
+                            INSERT INTO fiyatlar VALUES ('Koli', 10, 'K1', 'USD', 'S', '2026-01-01', 'KOLI', 30, 144, 1, 'D');
+                            INSERT INTO fiyatlar VALUES ('Perakende', 10, 'P1', 'TL', 'S', '2026-01-01', 'ADET', 0, 15, 2, 'H');");
+            FrmFiyatSec f = new FrmFiyatSec(10, "ADET", "S", false, 20);
+
+            MesajKutusu.Yakala(() => f.ShowDialog(), pencere => Cagir(pencere, "menuSec_Click"));
+
+            Assert.Equal(new[] { 10.0, 15.0 }, ((BindingList<Fiyat>)Alan(f, "FiyatListesi")).Select(m => m.Tutar));
+            Assert.Equal(10, f.Fiyat.Tutar);
+            Assert.Equal(30, f.Fiyat.Vade);
+            Assert.Equal("USD", f.Fiyat.DovizKodu);
+        }
+
+        [Fact]
+        public void VazgecSonucuBosBirakir()
+        {
+            var liste = new List<string> { "SN1" };
+            var seriNo = new FrmSeriNo(liste);
+            var cari = new Cari { Id = 1, Unvan = "Önceki" };
+            Program.SecilenCari = cari;
+            TestOrtam.Sql("INSERT INTO cariler (Id, HesapKodu, Unvan, Muafiyet, Iskonto, StokFiyatKodu, EFaturaKullanicisi) VALUES (2, '120.02', 'Yeni Cari', 0, 0, '', 0)");
+            var firmaSec = new FrmFirmaSec();
+
+            MesajKutusu.Yakala(() => seriNo.ShowDialog(), pencere =>
+            {
+                ((TextBox)Alan(pencere, "txtSeriNo")).Text = "SN2";
+                pencere.GetType().GetMethod("txtSeriNo_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pencere, new object[] { pencere, new KeyEventArgs(Keys.Enter) });
+                Cagir(pencere, "menuVazgec_Click");
+            });
+            MesajKutusu.Yakala(() => firmaSec.ShowDialog(), pencere =>
+            {
+                ((TextBox)Alan(pencere, "txtAra")).Text = "Yeni";
+                pencere.GetType().GetMethod("txtAra_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pencere, new object[] { pencere, new KeyEventArgs(Keys.Enter) });
+                Cagir(pencere, "menuVazgec_Click");
+            });
+
+            Assert.Null(seriNo.SeriNoList);
+            Assert.Equal(new[] { "SN1" }, liste);
+            Assert.Same(cari, Program.SecilenCari);
+        }
+    }
+}
