@@ -359,7 +359,6 @@ namespace EvviVia.Data_Operations
                             }
                             d.KdvDahil = rd.GetBoolean(9);
                             d.EvrakSeriNo = rd.IsDBNull(10) ? "" : rd.GetString(10);
-                            d.Tarih = Convert.ToDateTime(rd["KayitTarihi"]).ToShortDateString();
                             d.Kdv1 = rd["Kdv1"] == DBNull.Value ? 0 : Convert.ToDouble(rd["Kdv1"]);
                             d.Kdv2 = rd["Kdv2"] == DBNull.Value ? 0 : Convert.ToDouble(rd["Kdv2"]);
                             d.Kdv3 = rd["Kdv3"] == DBNull.Value ? 0 : Convert.ToDouble(rd["Kdv3"]);

@@ -1389,7 +1389,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                 (Stokid, StokKodu, StokCinsi,
                 Miktar, Birim, DokumanId, Carpan)
                 VALUES 
-                (@Stokid, @StokKodu, @StokCinsi,
+                (@StokId, @StokKodu, @StokCinsi,
                 @Miktar, @Birim, @DokumanId, @Carpan)
                 ", conn))
             {

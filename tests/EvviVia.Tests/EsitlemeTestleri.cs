@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using EvviVia.Data_Operations;
+using EvviVia.Entities;
+using Xunit;
+
+namespace EvviVia.Tests
+{
+    /// <summary>
+    /// İşlemler > Eşitleme: Veri Al ve Veri Gönder, sunucu (stubs/ MariaDB) ile. Sunucudaki test verisi: id 7000-7999, kodlar "S7".
+    /// </summary>
+    public class EsitlemeTestleri
+    {
+        public EsitlemeTestleri()
+        {
+            TestOrtam.YeniTerminalDb();
+            Program.Kullanici = new Kullanici
+            {
+                UserID = "s7test", Kodu = "S7R", Sube = "S7SUBE", Depo = "S7DEPO1", Kasa = "S7KASA", StokSatisFiyatKodu = "",
+                StokAramaFilter = "AND stok.Kodu LIKE \"S7%\"", CariAramaFilter = "AND HesapKodu LIKE \"S7%\"",
+                FaturaSatisDurum = "OK", FaturaAlisDurum = "OK", TerminalKullanicisiMi = true, AlisFiyatiGor = true
+            };
+            SunucuyuTemizle();
+        }
+
+        private static void SunucuyuTemizle()
+        {
+            TestOrtam.Sunucu(@"
+DELETE FROM stokmuhgruptanimi WHERE id BETWEEN 7000 AND 7999;
+DELETE FROM subeler WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM depolar WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM stokbirimler WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM barkodtipleri WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM stokbarkodlari WHERE BarkodKodu LIKE 'S7%';
+DELETE FROM stokmuhgrup WHERE StokKodu LIKE 'S7%';
+DELETE FROM stokbirimtablosu WHERE StokId IN (SELECT id FROM stok WHERE Kodu LIKE 'S7%');
+DELETE FROM fiyatlar WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM stok WHERE Kodu LIKE 'S7%';
+DELETE FROM cari WHERE Id BETWEEN 7000 AND 7999;
+DELETE FROM kurlar WHERE dovizkodu LIKE 'S7%';
+DELETE FROM dovizler WHERE dovizkodu LIKE 'S7%';
+DELETE FROM stokserihareket WHERE serino LIKE 'S7%';
+DELETE FROM stokhareket WHERE SubeKodu = 'S7SUBE';
+DELETE FROM fatura WHERE SubeKodu = 'S7SUBE';
+DELETE FROM irsaliyekalemleri WHERE SubeKodu = 'S7SUBE';
+DELETE FROM irsaliye WHERE SubeKodu = 'S7SUBE';
+DELETE FROM terminal_satisfiskalem WHERE SubeKodu = 'S7SUBE';
+DELETE FROM terminal_satisfisi WHERE SubeKodu = 'S7SUBE';
+DELETE FROM eksikkalemleri WHERE StokKodu LIKE 'S7%';
+DELETE FROM eksikler WHERE SubeKodu = 'S7SUBE';
+DELETE FROM depofis WHERE SubeKodu = 'S7SUBE';
+DELETE FROM terminal_stub_subevar WHERE sube = 'S7SUBE';
+DELETE FROM terminal_stub_uservar WHERE rumuz = 'S7R';
+INSERT INTO terminal_stub_subevar (sube, bolum, ad, deger) VALUES
+  ('S7SUBE', 'FATURA', 'FaturaSeriNo', 'S7F'), ('S7SUBE', 'FATURA', 'SonFaturaNo', '41'),
+  ('S7SUBE', 'IRSALIYE', 'IrsaliyeSeriNo', 'S7I'), ('S7SUBE', 'IRSALIYE', 'SonIrsaliyeNo', '8');");
+        }
+
+        /// <summary>Sunucu Türkçe harfleri latin1 karşılıklarıyla tutar (DAL.Latin1).</summary>
+        private static void SunucuyaVeriKoy()
+        {
+            TestOrtam.Sunucu(DAL.Latin1(@"
+INSERT INTO stokmuhgruptanimi (id, aciklama, kod, alis, satis, alisiade, satisiade, kdv) VALUES (7001, 'S7 Kırtasiye', 'S7', '153', '600', '153', '610', 20);
+INSERT INTO subeler (Id, SubeKodu) VALUES (7001, 'S7SUBE');
+INSERT INTO depolar (Id, DepoKodu, SubeKodu) VALUES (7001, 'S7DEPO1', 'S7SUBE'), (7002, 'S7DEPO2', 'S7SUBE');
+INSERT INTO stokbirimler (Id, Birim, Carpan) VALUES (7001, 'S7KOLI', 12);
+INSERT INTO barkodtipleri (Id, BarkodTipi) VALUES (7001, 'S7EAN');
+INSERT INTO stok (id, Kodu, Cinsi, Kdv, AlisKdv, Iskonto, Birim, Carpan, UpdateTime) VALUES
+  (7001, 'S7STK1', 'Kurşun kalem', 20, 20, 0, 'ADET', 1, '2026-11-01 10:00:00'),
+  (7002, 'S7STK2', 'Silgi', 10, 10, 5, 'ADET', 1, '2026-11-01 10:00:00'),
+  (7003, 'S7STK3', 'Defter', 20, 20, 0, 'ADET', 1, '2026-11-01 10:00:00');
+INSERT INTO stokbarkodlari (StokId, BarkodKodu, BarkodTipi, Birim) VALUES
+  (7001, 'S7B1', 'S7EAN', NULL), (7002, 'S7B2', 'S7EAN', NULL), (7003, 'S7B3', 'S7EAN', NULL), (7003, 'S7B3K', 'S7EAN', 'S7KOLI');
+INSERT INTO stokbirimtablosu (StokId, Birim, Carpan) VALUES (7003, 'S7KOLI', 12);
+INSERT INTO stokmuhgrup (StokId, GrupId, StokKodu, GrupKodu) VALUES (7001, 7001, 'S7STK1', 'S7');
+INSERT INTO fiyatlar (Id, Aciklama, StokId, FiyatCinsi, DovizKodu, AlisSatis, Tarih, Birim, Vade, Fiyat, KdvDahil) VALUES
+  (7001, 'Perakende', 7001, 'S7P', 'TL', 'S', '2026-11-01', 'ADET', 0, 12.5, 'H'),
+  (7002, 'Perakende', 7002, 'S7P', 'TL', 'S', '2026-11-01', 'ADET', 0, 4, 'H'),
+  (7003, 'Perakende', 7003, 'S7P', 'TL', 'S', '2026-11-01', 'ADET', 0, 30, 'H');
+INSERT INTO cari (Id, HesapKodu, Unvan, Muhafiyet, IskontoOrani, StokFiyatKodu, vergidairesi, vergihesapno, sehir, adres1) VALUES
+  (7001, 'S7C1', 'Şahin Kırtasiye', 0, 0, 'S7P', 'Kadıköy', '1234567890', 'İstanbul', 'Moda Cd. 1'),
+  (7002, 'S7C2', 'Yıldız Market', 0, 5, '', 'Çankaya', '9876543210', 'Ankara', 'Kızılay');
+INSERT INTO dovizler (dovizkodu) VALUES ('S7USD');
+INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026-11-01', 34.5), ('S7USD', '2026-11-02', 35);"));
+        }
+
+        /// <summary>Terminal Türkçe ayarlarla çalışır: bu test ve açtığı iş parçacıkları tr-TR kültüründe.</summary>
+        private sealed class TurkceKultur : IDisposable
+        {
+            private readonly CultureInfo eski = Thread.CurrentThread.CurrentCulture;
+
+            public TurkceKultur()
+            {
+                CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            }
+
+            public void Dispose()
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                Thread.CurrentThread.CurrentCulture = eski;
+            }
+        }
+
+        private static void Cagir(object form, string yontem)
+        {
+            form.GetType().GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void VeriAlSunucununVerisiniTerminaleGetirir()
+        {
+            SunucuyaVeriKoy();
+            var frm = new FrmVeriAl();
+            List<string> mesajlar;
+
+            using (new TurkceKultur())
+                mesajlar = MesajKutusu.Yakala(() => Cagir(frm, "btnEsitle_Click"));
+
+            Assert.Equal(new[] { "İşlem başarıyla tamamlandı!" }, mesajlar);
+            Assert.Equal("S7 Kırtasiye", TestOrtam.SqlDeger("SELECT Aciklama FROM muhasebegruplari WHERE Id = 7001"));
+            Assert.Equal("S7SUBE", TestOrtam.SqlDeger("SELECT Kodu FROM subeler WHERE Id = 7001"));
+            Assert.Equal("S7KOLI", TestOrtam.SqlDeger("SELECT Miktar FROM birimler WHERE Id = 7001"));
+            Assert.Equal(new List<string> { "S7DEPO1", "S7DEPO2" }, DAL.DepoGetirBySubeKodu("S7SUBE", true));
+            Assert.Equal("S7EAN", TestOrtam.SqlDeger("SELECT Tip FROM barkodtipleri WHERE Id = 7001"));
+            Assert.Equal(4L, TestOrtam.SqlDeger("SELECT count(*) FROM stoklar"));
+            Assert.Equal(35m, TestOrtam.SqlDeger("SELECT kur FROM doviz WHERE dovizkodu = 'S7USD'"));
+            Assert.Equal(new[] { "S7C1", "S7C2" }, DAL.CariAra("S7", true).Select(c => c.HesapKodu).OrderBy(k => k));
+            Assert.Equal(new[] { "S7STK1", "S7STK2", "S7STK3" }, DAL.StokAraOffline("S7STK").Select(s => s.Kodu).Distinct().OrderBy(k => k));
+            DokumanRow satir = new DokumanDAL().BarkoddanSatirOlustur("S7B1", 'S', "S7P", 0, false);
+            Assert.Equal("Kurşun kalem", satir.StokCinsi);
+            Assert.Equal(12.5, satir.Fiyat);
+            Assert.Equal(12, new DokumanDAL().BarkoddanSatirOlustur("S7B3K", 'S', "", 0, false).Carpan);
+        }
+    
+        private static Dokuman Belge(string tip, string evrakNo, params string[] barkodlar)
+        {
+            var d = new Dokuman
+            {
+                Tip = tip, Tarih = "2026-11-15", EvrakNo = evrakNo, EvrakSeriNo = "", DepoKodu = "S7DEPO1", SubeKodu = "S7SUBE",
+                DovizKodu = "TL", Kur = 1, Cari = new Cari { Id = 7001, HesapKodu = "S7C1", Unvan = "Şahin Kırtasiye" },
+                Kalemler = new List<DokumanRow>(), VadeTarihi = new DateTime(2026, 12, 15), VadeGun = 30
+            };
+            foreach (string barkod in barkodlar)
+            {
+                DokumanRow satir = new DokumanDAL().BarkoddanSatirOlustur(barkod, tip[0], "", 0, false);
+                satir.Miktar = 2; satir.Fiyat = 10; satir.Kur = 1; satir.Tutar = 20; satir.AraTop = 20; satir.KdvTutar = 4; satir.GenelToplam = 24;
+                satir.DepoKodu = d.DepoKodu;
+                d.Kalemler.Add(satir);
+            }
+            d.Tutar = d.AraToplam = 20 * barkodlar.Length; d.ToplamKdv = 4 * barkodlar.Length; d.GenelToplam = 24 * barkodlar.Length;
+            return d;
+        }
+
+        private static Kalem Satir(int stokId, string kodu, string barkod, double miktar)
+        {
+            return new Kalem { StokId = stokId, StokKodu = kodu, StokCinsi = kodu, Barkod = barkod, Birim = "ADET", Carpan = 1, Miktar = miktar };
+        }
+
+        [Fact]
+        public void VeriGonderBelgeleriSunucuyaGonderirVeGonderildiIsaretler()
+        {
+            TestOrtam.Stok(7001, "S7STK1", "Kurşun kalem", "S7B1");
+            TestOrtam.Stok(7002, "S7STK2", "Silgi", "S7B2");
+            TestOrtam.Sql(@"INSERT INTO stoklar (Kodu, Cinsi, Iskonto, AlisKdv, SatisKdv, YeniMi, BarkodKodu, BarkodTipi, Id, Birim, Carpan, serinotakibi)
+                            VALUES ('S7YENI', 'Yeni cetvel', 0, 20, 20, 1, 'S7BYENI', 'S7EAN', -1, 'ADET', 1, 0);
+                            INSERT INTO depolar VALUES (7001, 'S7DEPO1', 'S7SUBE'); INSERT INTO depolar VALUES (7002, 'S7DEPO2', 'S7SUBE');");
+            var dokumanDAL = new DokumanDAL();
+            dokumanDAL.DokumaniKaydet(Belge("SF", "", "S7B1", "S7BYENI"));
+            dokumanDAL.DokumaniKaydet(Belge("SI", "", "S7B2"));
+            dokumanDAL.DokumaniKaydet(Belge("SATISFISI", "", "S7B1"));
+            dokumanDAL.DokumaniKaydet(Belge("AF", "S7123456789012345678901234", "S7B2"));
+            new EksikDAL().EksikBildir(new Eksik { SubeKodu = "S7SUBE", DepoKodu = "S7DEPO1", Tarih = "2026-11-15", Kalemler = new List<Kalem> { Satir(7002, "S7STK2", "S7B2", 5) } });
+            new DepoFisiDAL().DepoTransferFisiKaydet(new DepoTransferFisi
+            {
+                FisNo = "S720261115", Sube = "S7SUBE", GirenDepoKodu = "S7DEPO2", CikanDepoKodu = "S7DEPO1", TeslimAlan = "S7R", AmbarCikisNo = "S7A1",
+                Tarih = "2026-11-15", Kalemler = new List<Kalem> { Satir(7001, "S7STK1", "S7B1", 3), Satir(-1, "S7YENI", "S7BYENI", 1) }
+            });
+            var frm = new FrmVeriGonder();
+            List<string> mesajlar;
+
+            using (new TurkceKultur())
+                mesajlar = MesajKutusu.Yakala(() => Cagir(frm, "btnVeriGonder_Click"));
+
+            Assert.Single(mesajlar);
+            Assert.Contains("Dokuman Aktarılamadı", mesajlar[0]);
+            int yeniId = Convert.ToInt32(TestOrtam.SunucuDeger("SELECT id FROM stok WHERE Kodu = 'S7YENI'"));
+            Assert.Equal(yeniId, Convert.ToInt32(TestOrtam.SqlDeger("SELECT Id FROM stoklar WHERE Kodu = 'S7YENI' AND YeniMi = 0")));
+            Assert.Equal("S7F/42/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', FaturaNo, '/', FaturaTarihi) FROM fatura WHERE SubeKodu = 'S7SUBE'"));
+            Assert.Equal("7001," + yeniId, TestOrtam.SunucuDeger("SELECT group_concat(h.Stokid ORDER BY h.Id) FROM stokhareket h JOIN fatura f ON f.Id = h.FaturaID WHERE f.SubeKodu = 'S7SUBE'"));
+            Assert.Equal("S7I/9/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', irsaliyeNo, '/', irsaliyeTarihi) FROM irsaliye WHERE SubeKodu = 'S7SUBE'"));
+            Assert.Equal(1L, TestOrtam.SunucuDeger("SELECT count(*) FROM irsaliyekalemleri k JOIN irsaliye i ON i.Id = k.IrsaliyeID WHERE i.SubeKodu = 'S7SUBE'"));
+            Assert.Equal(1L, TestOrtam.SunucuDeger("SELECT count(*) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.SubeKodu = 'S7SUBE'"));
+            Assert.Equal(5.0, TestOrtam.SunucuDeger("SELECT k.Miktar FROM eksikkalemleri k JOIN eksikler e ON e.Id = k.DokumanId WHERE e.SubeKodu = 'S7SUBE'"));
+            Assert.Equal(4L, TestOrtam.SunucuDeger("SELECT count(*) FROM stokhareket h JOIN depofis f ON f.Id = h.DepoFisId WHERE f.SubeKodu = 'S7SUBE'"));
+            Assert.Equal("42", TestOrtam.SunucuDeger("SELECT GETSUBEVARFUNC('S7SUBE', 'FATURA', 'SonFaturaNo')"));
+            Assert.Equal("9", TestOrtam.SunucuDeger("SELECT GETSUBEVARFUNC('S7SUBE', 'IRSALIYE', 'SonIrsaliyeNo')"));
+            Assert.Equal("AF", TestOrtam.SqlDeger("SELECT group_concat(Tipi) FROM dokumanlar WHERE Gonderildi = 0"));
+            Assert.Equal(0L, TestOrtam.SqlDeger("SELECT (SELECT count(*) FROM eksikler WHERE Gonderildi = 0) + (SELECT count(*) FROM depofisleri WHERE Gonderildi = 0)"));
+
+            using (new TurkceKultur())
+                mesajlar = MesajKutusu.Yakala(() => Cagir(frm, "btnVeriGonder_Click"));
+
+            Assert.Single(mesajlar);
+            Assert.Contains("Dokuman Aktarılamadı", mesajlar[0]);
+            Assert.Equal(1L, TestOrtam.SunucuDeger("SELECT count(*) FROM fatura WHERE SubeKodu = 'S7SUBE'"));
+            Assert.Equal(6L, TestOrtam.SunucuDeger("SELECT count(*) FROM stokhareket WHERE SubeKodu = 'S7SUBE'"));
+        }
+    }
+}
