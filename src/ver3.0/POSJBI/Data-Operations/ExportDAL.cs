@@ -400,21 +400,22 @@ namespace EvviVia.Data_Operations
                 ifnull(stokbirimtablosu.carpan, stok.carpan) carpan from stok
                 LEFT JOIN stokmuhgrup ON stok.Id = stokmuhgrup.stokid
                 JOIN stokbarkodlari ON (stok.Id = stokbarkodlari.stokID)
-                LEFT JOIN stokbirimtablosu ON (if(ifnull(stokbarkodlari.birim, '') = '',1, ifnull(stokbirimtablosu.birim, '') = ifnull(stokbarkodlari.birim, ''))
+                LEFT JOIN stokbirimtablosu ON (if(ifnull(stokbarkodlari.birim, '') = '',0, ifnull(stokbirimtablosu.birim, '') = ifnull(stokbarkodlari.birim, ''))
                 AND stokbirimtablosu.stokid = stokbarkodlari.stokID)
-                WHERE stok.Id = @StokId;", conn);
+                WHERE stok.Id = @StokId AND stokbarkodlari.BarkodKodu = @barkod;", conn);
                 try
                 {
                     myCommand.Transaction = tr;
                     myCommand.Parameters.AddWithValue("@StokId", id);
+                    myCommand.Parameters.AddWithValue("@barkod", DAL.Latin1(s.Barkodu));
                     rdr = myCommand.ExecuteReader();
                     while (rdr.Read())
                     {
                         yeni = new Stok
                         {
                             Id = id,
-                            Kodu = rdr["Kodu"] == DBNull.Value ? "" : (string)rdr["Kodu"],
-                            Cinsi = rdr["Cinsi"] == DBNull.Value ? "" : (string)rdr["Cinsi"],
+                            Kodu = rdr["Kodu"] == DBNull.Value ? "" : DAL.UTF((string)rdr["Kodu"]),
+                            Cinsi = rdr["Cinsi"] == DBNull.Value ? "" : DAL.UTF((string)rdr["Cinsi"]),
                             MuhGrupId = rdr["MuhasebeGrupId"] == DBNull.Value ? 0 : Convert.ToInt32(rdr["MuhasebeGrupId"]),
                             AlisMuhHesapKodu = rdr["AlisHesapKodu"] == DBNull.Value ? "" : (string)rdr["AlisHesapKodu"],
                             SatisMuhHesapKodu = rdr["SatisHesapKodu"] == DBNull.Value ? "" : (string)rdr["SatisHesapKodu"],
@@ -427,7 +428,7 @@ namespace EvviVia.Data_Operations
                             Barkodu = rdr["BarkodKodu"] == DBNull.Value ? "" : (string)rdr["BarkodKodu"],
                             MuhGrupKodu = rdr["MuhasebeGrupKodu"] == DBNull.Value ? "" : (string)rdr["MuhasebeGrupKodu"],
                             Yeni = false,
-                            Birim = rdr["birim"] == DBNull.Value ? "ADET" : (string)rdr["birim"],
+                            Birim = rdr["birim"] == DBNull.Value ? "ADET" : DAL.UTF((string)rdr["birim"]),
                             Carpan = rdr["carpan"] == DBNull.Value ? 1 : Convert.ToDouble(rdr["carpan"])
                         };
                     }
@@ -1229,7 +1230,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
             MySqlDataReader rdr;
             if (kullaniciBazinda)
             {
-                myCommand = new MySqlCommand(@"SELECT GETRUMUZVARFUNC('IRSALIYE','IrsaliyeSeriNo',@RumuzKodu) IrsaliyeSeriNo, GETRUMUZVARFUNC('IRSALIYE','SonIrsaliyeNo',@RumuzKodu) IrsalıyeNo", conn);
+                myCommand = new MySqlCommand(@"SELECT GETRUMUZVARFUNC('IRSALIYE','IrsaliyeSeriNo',@RumuzKodu) IrsaliyeSeriNo, GETRUMUZVARFUNC('IRSALIYE','SonIrsaliyeNo',@RumuzKodu) IrsaliyeNo", conn);
                 try
                 {
                     myCommand.Transaction = tr;
@@ -1254,7 +1255,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                 try
                 {
                     myCommand.Transaction = tr;
-                    myCommand.Parameters.AddWithValue("@SubeKodu", Program.Kullanici.Sube);
+                    myCommand.Parameters.AddWithValue("@SubeKodu", DAL.Latin1(Program.Kullanici.Sube));
                     rdr = myCommand.ExecuteReader();
                     while (rdr.Read())
                     {
@@ -1625,7 +1626,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                 new MySqlParameter("@DepoFisId", fisId),
                 new MySqlParameter("@SubeKodu", DAL.Latin1(fis.Sube)),
                 new MySqlParameter("@HareketTipi", "S"),
-                new MySqlParameter("@Aciklama",fis.GirenDepoKodu +" <- "+ fis.CikanDepoKodu +" (Depo Transferi)"),
+                new MySqlParameter("@Aciklama",DAL.Latin1(fis.GirenDepoKodu +" <- "+ fis.CikanDepoKodu +" (Depo Transferi)")),
                 new MySqlParameter("@Kdv",kalem.SatisKdv),
                 new MySqlParameter("@barkodkodu", DAL.Latin1(kalem.Barkod))});
 
