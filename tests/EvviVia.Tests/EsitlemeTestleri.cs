@@ -137,7 +137,7 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             Assert.Equal(12.5, satir.Fiyat);
             Assert.Equal(12, new DokumanDAL().BarkoddanSatirOlustur("S7B3K", 'S', "", 0, false).Carpan);
         }
-    
+
         private static Dokuman Belge(string tip, string evrakNo, params string[] barkodlar)
         {
             var d = new Dokuman
@@ -194,6 +194,7 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             Assert.Contains("Dokuman Aktarılamadı", mesajlar[0]);
             int yeniId = Convert.ToInt32(TestOrtam.SunucuDeger("SELECT id FROM stok WHERE Kodu = 'S7YENI'"));
             Assert.Equal(yeniId, Convert.ToInt32(TestOrtam.SqlDeger("SELECT Id FROM stoklar WHERE Kodu = 'S7YENI' AND YeniMi = 0")));
+            Assert.Equal(0L, TestOrtam.SunucuDeger($"SELECT count(*) FROM stokmuhgrup WHERE StokId = {yeniId}"));
             Assert.Equal("S7F/42/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', FaturaNo, '/', FaturaTarihi) FROM fatura WHERE SubeKodu LIKE 'S7%'"));
             Assert.Equal("7001," + yeniId, TestOrtam.SunucuDeger("SELECT group_concat(h.Stokid ORDER BY h.Id) FROM stokhareket h JOIN fatura f ON f.Id = h.FaturaID WHERE f.SubeKodu LIKE 'S7%'"));
             Assert.Equal("S7I/9/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', irsaliyeNo, '/', irsaliyeTarihi) FROM irsaliye WHERE SubeKodu LIKE 'S7%'"));
@@ -214,7 +215,7 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             Assert.Equal(1L, TestOrtam.SunucuDeger("SELECT count(*) FROM fatura WHERE SubeKodu LIKE 'S7%'"));
             Assert.Equal(6L, TestOrtam.SunucuDeger("SELECT count(*) FROM stokhareket WHERE SubeKodu LIKE 'S7%'"));
         }
-    
+
         [Fact]
         public void VeriAlGonderilmemisYeniStokVarkenUyarir()
         {

@@ -184,7 +184,7 @@ namespace EvviVia.Data_Operations
                                 Id = rdr["Id"] == DBNull.Value ? 0 : Convert.ToInt32(rdr["Id"]),
                                 Iskonto = rdr["Iskonto"] == DBNull.Value ? 0 : Convert.ToDouble(rdr["Iskonto"]),
                                 Kodu = rdr["Kodu"].ToString(),
-                                MuhGrupId = rdr["MuhasebeGrupId"] == DBNull.Value ? 0 : Convert.ToInt32(rdr["MuhasebeGrupId"]),
+                                MuhGrupId = rdr["MuhasebeGrupId"] == DBNull.Value ? (int?)null : Convert.ToInt32(rdr["MuhasebeGrupId"]),
                                 MuhGrupKodu = rdr["MuhasebeGrupKodu"].ToString(),
                                 SatisIadeMuhHesapKodu = rdr["SatisIadeHesapKodu"].ToString(),
                                 SatisKdv = rdr["SatisKdv"] == DBNull.Value ? 0 : Convert.ToDouble(rdr["SatisKdv"]),
