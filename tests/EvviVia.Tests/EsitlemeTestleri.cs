@@ -254,11 +254,14 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
                 ('S7R', 'IRSALIYE', 'IrsaliyeSeriNo', 'S7V'), ('S7R', 'IRSALIYE', 'SonIrsaliyeNo', '3')");
             var export = new ExportDAL();
 
-            Assert.True(export.EvrakNoKullaniciBazindaMi());
-            Assert.True(export.IrsaliyeNoKullaniciBazindaMi());
-            Assert.Null(export.FaturaGonder(Belge("SF", "", "S7B1"), true));
-            Assert.Null(export.IrsaliyeGonder(Belge("SI", "", "S7B1"), true));
-            Assert.Null(export.FaturaGonder(Belge("AF", "778", "S7B1"), true));
+            using (new TurkceKultur())
+            {
+                Assert.True(export.EvrakNoKullaniciBazindaMi());
+                Assert.True(export.IrsaliyeNoKullaniciBazindaMi());
+                Assert.Null(export.FaturaGonder(Belge("SF", "", "S7B1"), true));
+                Assert.Null(export.IrsaliyeGonder(Belge("SI", "", "S7B1"), true));
+                Assert.Null(export.FaturaGonder(Belge("AF", "778", "S7B1"), true));
+            }
 
             Assert.Equal("S7U8,778", TestOrtam.SunucuDeger("SELECT group_concat(concat(ifnull(serino, ''), FaturaNo) ORDER BY Id) FROM fatura WHERE SubeKodu LIKE 'S7%'"));
             Assert.Equal("S7V4", TestOrtam.SunucuDeger("SELECT concat(serino, irsaliyeNo) FROM irsaliye WHERE SubeKodu LIKE 'S7%'"));
