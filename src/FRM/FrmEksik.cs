@@ -32,6 +32,7 @@ namespace EvviVia
                 ToUpdate = d;
 
                 KalemListesi = EksikDAL.KalemleriGetir(ToUpdate.Id);
+                IntPtr gridTutamaci = gridEksik.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
                 KalemlerBinding.DataSource = KalemListesi;
 
                 isUpdate = true;

@@ -45,6 +45,7 @@ namespace EvviVia
             {
                 ToUpdate = d;
                 KalemListesi = DepoFisiDAL.KalemleriGetir(ToUpdate.Id);
+                IntPtr gridTutamaci = gridTransfer.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
                 KalemlerBinding.DataSource = KalemListesi;
                 isUpdate = true;
             }
