@@ -33,7 +33,8 @@ namespace EvviVia
 
             txtMiktar.Text = "1";
             cmbSube.DataSource = DAL.SubeKoduListesi();
-            cmbTeslimAlan.DataSource = DAL.KullaniciListesi();
+            DataTable rumuzlar = new DataTable(); new System.Data.SQLite.SQLiteDataAdapter("SELECT RumuzKodu FROM kullanicilar WHERE TerminalKullanicisi", DAL.sqlConnString).Fill(rumuzlar);
+            cmbTeslimAlan.DataSource = rumuzlar.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
             cmbCikanDepo.DataSource = DAL.DepoKoduListesi(null);
             cmbGirenDepo.DataSource = DAL.DepoKoduListesi(null);
             Cursor.Current = Cursors.Default;
