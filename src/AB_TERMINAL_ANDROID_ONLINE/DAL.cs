@@ -34,6 +34,7 @@ namespace EvviVia.Data_Operations
                 cmd.Connection = conn;
                 cmd.CommandText = "PRAGMA table_info(kullanicilar);";
                 SQLiteDataReader dr = cmd.ExecuteReader();
+                dr.Close();
             }
             mysqlConnString = MySqlGetConnStringFromXml();
         }
