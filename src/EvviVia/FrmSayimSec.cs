@@ -20,7 +20,7 @@ namespace EvviVia
 			try
 			{
 				saveFileDialog1.Filter = "CSV Dosyası | *.csv";
-				saveFileDialog1.InitialDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+				saveFileDialog1.InitialDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 				saveFileDialog1.FileName = "sayim.csv";
 
 				DialogResult result = saveFileDialog1.ShowDialog();
@@ -60,7 +60,7 @@ namespace EvviVia
 			try
 			{
 				openFileDialog1.Filter = "CSV Dosyası | *.csv";
-				openFileDialog1.InitialDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+				openFileDialog1.InitialDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
 				DialogResult result = openFileDialog1.ShowDialog();
 
