@@ -15,7 +15,8 @@ namespace EvviVia.Setting
         /// </summary>
         public static readonly Parameter[] Varsayilanlar =
         {
-            new Parameter { Name = "Param_AyniKalemdeYeniSatir", Value = "True" }
+            new Parameter { Name = "Param_AyniKalemdeYeniSatir", Value = "True" },
+            new Parameter { Name = "Param_Yazici", Value = "" }
         };
 
         /// <summary>
