@@ -67,7 +67,7 @@ namespace EvviVia
             this.gridBakiye.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridBakiye.Location = new System.Drawing.Point(1, 68);
             this.gridBakiye.Name = "gridBakiye";
-            this.gridBakiye.Size = new System.Drawing.Size(233, 60);
+            this.gridBakiye.Size = new System.Drawing.Size(233, 80);
             this.gridBakiye.TabIndex = 2;
             // 
             // gridFiyat
@@ -76,9 +76,9 @@ namespace EvviVia
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.gridFiyat.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
-            this.gridFiyat.Location = new System.Drawing.Point(1, 131);
+            this.gridFiyat.Location = new System.Drawing.Point(1, 151);
             this.gridFiyat.Name = "gridFiyat";
-            this.gridFiyat.Size = new System.Drawing.Size(233, 95);
+            this.gridFiyat.Size = new System.Drawing.Size(233, 75);
             this.gridFiyat.TabIndex = 3;
             // 
             // mainMenu1

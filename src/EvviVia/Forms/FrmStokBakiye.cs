@@ -126,6 +126,7 @@ namespace EvviVia
                     finally
                     {
                         txtBarkod.Text = "";
+                        txtBarkod.Focus();
                         Cursor.Current = Cursors.Default;
                     }
                 }
