@@ -36,6 +36,7 @@ namespace EvviVia
                 return;
             Tanimlar = DAL.TanimlariGetir();
             Parameters = Parameter.Yukle();
+            Application.Run(new FrmMain());
         }
 
         /// <summary>

@@ -65,25 +65,47 @@ namespace EvviVia.Tests
             [Fact]
         public void IlkKurulumdaSunucudanGuncellenipGirisYapilir()
         {
+            string[] sekmeler = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 var giris = Application.OpenForms.OfType<FrmGiris>().FirstOrDefault();
-                if (giris == null) return;
-                timer.Stop();
-                TestOrtam.Cagir(giris, "menuGuncelle_Click");
-                TestOrtam.Alan<ComboBox>(giris, "cmbKullanici").Text = "test";
-                TestOrtam.Alan<TextBox>(giris, "txtSifre").Text = "1234";
-                TestOrtam.Cagir(giris, "menuGiris_Click");
+                if (giris != null && giris.Visible)
+                {
+                    TestOrtam.Cagir(giris, "menuGuncelle_Click");
+                    TestOrtam.Alan<ComboBox>(giris, "cmbKullanici").Text = "test";
+                    TestOrtam.Alan<TextBox>(giris, "txtSifre").Text = "1234";
+                    TestOrtam.Cagir(giris, "menuGiris_Click");
+                }
+                var ana = Application.OpenForms.OfType<FrmMain>().FirstOrDefault();
+                if (ana != null)
+                {
+                    timer.Stop();
+                    sekmeler = TestOrtam.Alan<TabControl>(ana, "tabControl1").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
+                    ana.Close();
+                }
             };
             timer.Start();
 
             var mesajlar = MesajKutusu.Yakala(() => Program.Basla());
 
             Assert.Equal(new[] { "Kullanıcılar ve tanımlar güncellendi." }, mesajlar);
+            Assert.Equal(new[] { "Fatura", "İrsaliye" }, sekmeler.Take(2));
             Assert.Equal("T01", Program.Kullanici.Kodu);
             Assert.Equal("TL", Program.Tanimlar["DovizKodu"]);
             Assert.Equal("True", Program.Parameters.Single(p => p.Name == "Param_AyniKalemdeYeniSatir").Value);
+        }
+            [Fact]
+        public void FaturaYetkisiOlmayanFaturaSekmesiniGormez()
+        {
+            Program.Kullanici = new Entities.Kullanici { YeniAlisIrs = true };
+
+            using (var ana = new FrmMain())
+            {
+                var sekmeler = TestOrtam.Alan<TabControl>(ana, "tabControl1").TabPages.Cast<TabPage>().Select(t => t.Text).ToList();
+                Assert.DoesNotContain("Fatura", sekmeler);
+                Assert.Contains("İrsaliye", sekmeler);
+            }
         }
     }
 }
