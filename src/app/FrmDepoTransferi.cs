@@ -234,6 +234,7 @@ namespace EvviVia
                     {
                         Kalem AyniStokluKalem = KalemListesi.FirstOrDefault(m => m.StokId == SelectedKalem.StokId && m.StokKodu == SelectedKalem.StokKodu);
                         AyniStokluKalem.Miktar += SelectedKalem.Miktar;
+                        KalemlerBinding.ResetBindings(false);
                     }
                     else
                     {
