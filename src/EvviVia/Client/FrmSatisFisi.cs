@@ -30,6 +30,7 @@ namespace EvviVia
             LoadTableStyle();
             Cursor.Current = Cursors.Default;
             txtCari.Focus();
+            Program.SecilenCari = null;
 
             _dovizler = Data_Operations.DAL.DovizListesi();
             TabKurDoldur();
