@@ -142,7 +142,7 @@ namespace EvviVia
             {
                 var index = Array.IndexOf(kdvOranlari, kalem.KdvOrani);
 
-                kdvTutarlari[index] += (kalem.KdvTutar * kalem.Kur);
+                if (index >= 0) kdvTutarlari[index] += (kalem.KdvTutar * kalem.Kur);
             }
 
             dokuman.Kdv1Toplam = kdvTutarlari[0];
