@@ -294,7 +294,8 @@ namespace EvviVia
             cmb_Doviz.DataSource = Data_Operations.DAL.DovizListesi().Select(m => m.DovizKodu).ToList();
             cmb_DovizToplam.DataSource = Data_Operations.DAL.DovizListesi().Select(m => m.DovizKodu).ToList();
             cmbSube.DataSource = Data_Operations.DAL.SubeKoduListesi();
-            cmbKalemDepo.DataSource = cmbDepo.DataSource = Data_Operations.DAL.DepoKoduListesi(null);
+            cmbKalemDepo.DataSource = Data_Operations.DAL.DepoKoduListesi(null);
+            cmbDepo.DataSource = Data_Operations.DAL.DepoKoduListesi(null);
 
             if (!isUpdate)
             {
