@@ -529,7 +529,7 @@ namespace EvviVia
 
                         var list = DokumanDAL.TumGonderilmemisDokumanlariGetir(DokumanTipiListeleme.SADECESATISFISI);
 
-                        Dokuman dok = list.Last();
+                        Dokuman dok = isUpdate ? list.First(m => m.Id == ToUpdate.Id) : list.Last();
 
                         dok.Kalemler = DokumanDAL.KalemleriGetir(dok.Id).ToList();
 
