@@ -167,7 +167,7 @@ namespace EvviVia.Tests
             Assert.Equal(new[] { "F8STK1/2/MERKEZ/TL", "F8STK2/1/MERKEZ/TL", "F8STK3/2/MERKEZ/TL", "F8STK1/1/DEPO2/USD" }, kalemler.Select(k => k.StokKodu + "/" + k.Miktar + "/" + k.DepoKodu + "/" + k.DovizKodu));
             Assert.Equal(new[] { "SN1", "SN2" }, kalemler[2].SeriNoListe);
             Assert.Empty(dokumanDAL.TumGonderilmemisDokumanlariGetir(DokumanTipiListeleme.TUMU));
-            Assert.Equal("F8STK1,F8STK2,F8STK3,F8STK1", TestOrtam.SunucuDeger("SELECT GROUP_CONCAT(k.Kodu ORDER BY k.id) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.RumuzKodu = 'F8SF'"));
+            Assert.Equal("F8STK1/MERKEZ,F8STK2/MERKEZ,F8STK3/MERKEZ,F8STK1/DEPO2", TestOrtam.SunucuDeger("SELECT GROUP_CONCAT(CONCAT(k.Kodu, '/', k.DepoKodu) ORDER BY k.id) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.RumuzKodu = 'F8SF'"));
         }
 
         [Fact]

@@ -719,7 +719,7 @@ namespace EvviVia.Data_Operations
                 new MySqlParameter("@DovizKdvTutari",(object)0),
                 new MySqlParameter("@DovizBrutGenelToplam",kalem.Tutar-kalem.IskontoTutar),
                 new MySqlParameter("@DovizGenelToplam",kalem.Tutar-kalem.IskontoTutar),
-                new MySqlParameter("@DepoKodu",DAL.Latin1(d.DepoKodu)),    
+                new MySqlParameter("@DepoKodu",DAL.Latin1(kalem.DepoKodu)),    
                 new MySqlParameter("@satisfisid",satisFisId),            
                 new MySqlParameter("@KasaKodu",DAL.Latin1(Program.Kullanici.Kasa)),
                 new MySqlParameter("@SubeKodu",DAL.Latin1(d.SubeKodu)),
