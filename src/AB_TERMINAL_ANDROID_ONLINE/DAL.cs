@@ -483,14 +483,14 @@ SELECT id, kodu, cinsi FROM stoklar WHERE kodu LIKE @keyword", conn))
 SELECT id, kodu, cinsi FROM stok
                    WHERE cinsi LIKE @keyword OR kodu LIKE @keyword", conn))
                     {
-                        cmd.Parameters.AddWithValue("@keyword", "%" + keyword + "%");
+                        cmd.Parameters.AddWithValue("@keyword", "%" + DAL.Latin1(keyword) + "%");
                         MySqlDataReader dr = cmd.ExecuteReader();
                         while (dr.Read())
                         {
                             s = new Stok();
                             s.Id = dr.GetInt32(0);
-                            s.Kodu = dr.GetString(1);
-                            s.Cinsi = dr.GetString(2);
+                            s.Kodu = DAL.UTF(dr.GetString(1));
+                            s.Cinsi = DAL.UTF(dr.GetString(2));
                             list.Add(s);
                         }
                     }
@@ -527,8 +527,8 @@ JOIN stokbarkodlari ON stokbarkodlari.stokid = stok.id and IF(ISNULL(stokrenkler
                         {
                             s = new Stok();
                             s.Id = dr.GetInt32(0);
-                            s.Kodu = dr.GetString(1);
-                            s.Cinsi = dr.GetString(2);
+                            s.Kodu = DAL.UTF(dr.GetString(1));
+                            s.Cinsi = DAL.UTF(dr.GetString(2));
                         }
                     }
                     return s;

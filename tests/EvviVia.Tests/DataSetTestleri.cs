@@ -20,11 +20,14 @@ namespace EvviVia.Tests
         {
             TestOrtam.Sql("INSERT INTO depolar VALUES (1, 'DEPO1', 'MERKEZ'); INSERT INTO depolar VALUES (2, 'DEPO2', NULL);");
             TestOrtam.Stok(10, "STK10", "Kalem", "8690000000010");
-            new DokumanDAL().DokumaniKaydet(new Dokuman
+            var belge = new Dokuman
             {
                 Tip = "SF", Tarih = "2026-12-01", EvrakNo = "", EvrakSeriNo = "", DepoKodu = "DEPO1", SubeKodu = "MERKEZ",
-                DovizKodu = "TL", Kur = 1, Kalemler = new List<DokumanRow>(), VadeTarihi = new DateTime(2026, 12, 31)
-            });
+                DovizKodu = "TL", Kur = 1, VadeTarihi = new DateTime(2026, 12, 31),
+                Kalemler = new[] { 0.1, 0.2 }.Select(t => new DokumanRow { StokId = 10, Birim = "ADET", Carpan = 1, Miktar = 1, Fiyat = t, Tutar = t, AraTop = t, GenelToplam = t, DovizKodu = "TL", Kur = 1 }).ToList()
+            };
+            new FrmFlexi("SF").DokumanTutarHesapla(belge); // kaydedilen toplam (0,1 + 0,2) DataSet'in decimal okuduğu değerle eşleşir
+            new DokumanDAL().DokumaniKaydet(belge);
             var ds = new drarizaDataSet();
 
             var depolar = new depolarTableAdapter();

@@ -196,9 +196,9 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             Assert.Equal(yeniId, Convert.ToInt32(TestOrtam.SqlDeger("SELECT Id FROM stoklar WHERE Kodu = 'S7YENI' AND YeniMi = 0")));
             Assert.Equal(0L, TestOrtam.SunucuDeger($"SELECT count(*) FROM stokmuhgrup WHERE StokId = {yeniId}"));
             Assert.Equal("S7F/42/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', FaturaNo, '/', FaturaTarihi) FROM fatura WHERE SubeKodu LIKE 'S7%'"));
-            Assert.Equal("7001," + yeniId, TestOrtam.SunucuDeger("SELECT group_concat(h.Stokid ORDER BY h.Id) FROM stokhareket h JOIN fatura f ON f.Id = h.FaturaID WHERE f.SubeKodu LIKE 'S7%'"));
+            Assert.Equal($"7001/S7F42,{yeniId}/S7F42", TestOrtam.SunucuDeger("SELECT group_concat(concat(h.Stokid, '/', h.EvrakNo) ORDER BY h.Id) FROM stokhareket h JOIN fatura f ON f.Id = h.FaturaID WHERE f.SubeKodu LIKE 'S7%'"));
             Assert.Equal("S7I/9/2026-11-15", TestOrtam.SunucuDeger("SELECT concat(serino, '/', irsaliyeNo, '/', irsaliyeTarihi) FROM irsaliye WHERE SubeKodu LIKE 'S7%'"));
-            Assert.Equal("S7SN1", TestOrtam.SunucuDeger("SELECT s.serino FROM stokserihareket s JOIN irsaliyekalemleri k ON k.Id = s.irsaliyekalemid JOIN irsaliye i ON i.Id = k.IrsaliyeID WHERE i.SubeKodu LIKE 'S7%'"));
+            Assert.Equal("S7SN1/S7I9", TestOrtam.SunucuDeger("SELECT concat(s.serino, '/', k.EvrakNo) FROM stokserihareket s JOIN irsaliyekalemleri k ON k.Id = s.irsaliyekalemid JOIN irsaliye i ON i.Id = k.IrsaliyeID WHERE i.SubeKodu LIKE 'S7%'"));
             Assert.Equal(1L, TestOrtam.SunucuDeger("SELECT count(*) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.SubeKodu LIKE 'S7%'"));
             Assert.Equal(5.0, TestOrtam.SunucuDeger("SELECT k.Miktar FROM eksikkalemleri k JOIN eksikler e ON e.Id = k.DokumanId WHERE e.SubeKodu LIKE 'S7%'"));
             Assert.Equal(DAL.Latin1("4/S7MAĞAZA <- S7DEPO1 (Depo Transferi)"), TestOrtam.SunucuDeger("SELECT concat(count(*), '/', min(h.Aciklama)) FROM stokhareket h JOIN depofis f ON f.Id = h.DepoFisId WHERE f.SubeKodu LIKE 'S7%'"));

@@ -24,7 +24,6 @@ namespace EvviVia.Tests
         {
             TestOrtam.YeniTerminalDb();
             Program.Kullanici.Kodu = "F8SF";
-            Program.IsDemo = false;
             TestOrtam.Stok(8501, "F8STK1", "Kalem", "F8000001");
             TestOrtam.Stok(8502, "F8STK2", "Silgi", "F8000002", satisKdv: 10);
             TestOrtam.Stok(8503, "F8STK3", "Telefon", "F8000003");
@@ -100,7 +99,7 @@ namespace EvviVia.Tests
 
         private static DokumanRow Satir(int stokId, double fiyat)
         {
-            return new DokumanRow { StokId = stokId, StokKodu = "F8STK" + (stokId - 8500), Birim = "ADET", Carpan = 1, Miktar = 1, Fiyat = fiyat, Tutar = fiyat, AraTop = fiyat, GenelToplam = fiyat, DovizKodu = "TL", Kur = 1 };
+            return new DokumanRow { StokId = stokId, StokKodu = "F8STK" + (stokId - 8500), Birim = "ADET", Carpan = 1, Miktar = 1, Fiyat = fiyat, Tutar = fiyat, AraTop = fiyat, GenelToplam = fiyat, KdvOrani = 20, DovizKodu = "TL", Kur = 1 };
         }
 
         private Dokuman SatisFisiKaydet(Cari cari, DokumanRow satir)
@@ -120,17 +119,15 @@ namespace EvviVia.Tests
             {
                 KalemlerSekmesi(f);
                 mesajlar.AddRange(Okut(f, ""));
-                mesajlar.AddRange(Okut(f, "F8000001"));
-                mesajlar.AddRange(Ekle(f, ""));
-                TestOrtam.Alan<TextBox>(f, "txtIskonto").Text = "10";
-                mesajlar.AddRange(Ekle(f, "2"));
                 mesajlar.AddRange(MesajKutusu.Yakala(() => TestOrtam.Cagir(f, "btn_StokBul_Click"), p =>
                 {
                     TestOrtam.Alan<TextBox>(p, "txtAra").Text = "F8STK2";
                     Tus(p, "txtAra_KeyDown", new KeyEventArgs(Keys.Enter));
                     TestOrtam.Cagir(p, "menuSec_Click");
                 }));
-                mesajlar.AddRange(Ekle(f));
+                mesajlar.AddRange(Ekle(f, ""));
+                TestOrtam.Alan<TextBox>(f, "txtIskonto").Text = "10";
+                mesajlar.AddRange(Ekle(f, "2"));
                 TestOrtam.Alan<TextBox>(f, "txtBarkod").Text = "F8000003";
                 mesajlar.AddRange(MesajKutusu.Yakala(() => Tus(f, "txtBarkod_KeyPress", new KeyPressEventArgs('\r')), p =>
                 {
@@ -159,15 +156,15 @@ namespace EvviVia.Tests
             });
 
             Assert.Equal(new[] { "Barkod boş bırakılamaz!", Assert.Throws<FormatException>(() => double.Parse("")).Message, "İşlem başarılı.", GonderSorusu }, mesajlar);
-            // 2 x 10 TL %10 isk. %20 KDV = 21,6; 5 TL %10 KDV = 5,5; 2 x 100 TL %20 KDV = 240; 2 USD x 32 %20 KDV = 76,8
-            Assert.Equal(343.9.ToString("F2") + " TL", genelToplam);
+            // 2 x 5 TL %10 isk. %10 KDV = 9,9; 2 x 100 TL %20 KDV = 240; 2 USD x 32 %20 KDV = 76,8 (demo: en çok üç kalem)
+            Assert.Equal(326.7.ToString("F2") + " TL", genelToplam);
             Assert.Equal(32m, Convert.ToDecimal(TestOrtam.SqlDeger("SELECT kur FROM doviz WHERE dovizkodu = 'USD'")));
-            Assert.Equal("MERKEZ//" + 343.9, string.Join("/", TestOrtam.SqlDeger("SELECT DepoKodu FROM dokumanlar"), TestOrtam.SqlDeger("SELECT CariId FROM dokumanlar"), TestOrtam.SqlDeger("SELECT GenelToplam FROM dokumanlar")));
+            Assert.Equal("MERKEZ//" + 326.7, string.Join("/", TestOrtam.SqlDeger("SELECT DepoKodu FROM dokumanlar"), TestOrtam.SqlDeger("SELECT CariId FROM dokumanlar"), TestOrtam.SqlDeger("SELECT GenelToplam FROM dokumanlar")));
             var kalemler = dokumanDAL.KalemleriGetir(1);
-            Assert.Equal(new[] { "F8STK1/2/MERKEZ/TL", "F8STK2/1/MERKEZ/TL", "F8STK3/2/MERKEZ/TL", "F8STK1/1/DEPO2/USD" }, kalemler.Select(k => k.StokKodu + "/" + k.Miktar + "/" + k.DepoKodu + "/" + k.DovizKodu));
-            Assert.Equal(new[] { "SN1", "SN2" }, kalemler[2].SeriNoListe);
+            Assert.Equal(new[] { "F8STK2/2/MERKEZ/TL", "F8STK3/2/MERKEZ/TL", "F8STK1/1/DEPO2/USD" }, kalemler.Select(k => k.StokKodu + "/" + k.Miktar + "/" + k.DepoKodu + "/" + k.DovizKodu));
+            Assert.Equal(new[] { "SN1", "SN2" }, kalemler[1].SeriNoListe);
             Assert.Empty(dokumanDAL.TumGonderilmemisDokumanlariGetir(DokumanTipiListeleme.TUMU));
-            Assert.Equal("F8STK1/MERKEZ,F8STK2/MERKEZ,F8STK3/MERKEZ,F8STK1/DEPO2", TestOrtam.SunucuDeger("SELECT GROUP_CONCAT(CONCAT(k.Kodu, '/', k.DepoKodu) ORDER BY k.id) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.RumuzKodu = 'F8SF'"));
+            Assert.Equal("F8STK2/MERKEZ,F8STK3/MERKEZ,F8STK1/DEPO2", TestOrtam.SunucuDeger("SELECT GROUP_CONCAT(CONCAT(k.Kodu, '/', k.DepoKodu) ORDER BY k.id) FROM terminal_satisfiskalem k JOIN terminal_satisfisi f ON f.id = k.satisfisid WHERE f.RumuzKodu = 'F8SF'"));
         }
 
         [Fact]
@@ -280,16 +277,18 @@ namespace EvviVia.Tests
             Assert.Equal(new[] { 2, 1 }, listelenen);
             Assert.Equal("2", TestOrtam.SqlDeger($"SELECT group_concat(Id) FROM {tablo}"));
             Assert.Equal("2:5", TestOrtam.SqlDeger($"SELECT group_concat(DokumanId || ':' || CAST(Miktar AS INT)) FROM {kalemTablosu}"));
+            if (kalemTablosu == "dokumankalemleri")
+                Assert.Equal(10.0, Convert.ToDouble(TestOrtam.SqlDeger("SELECT KdvToplam FROM dokumankalemleri"))); // 5 x 10 TL, kalemin %20 KDV'si düzenlemede kalır
         }
 
         [Fact]
         public void EtiketlerSunucuyaKullanicininKoduylaKuyruklanir()
         {
-            TestOrtam.Sunucu(@"DELETE FROM terminaletiketyazdirma WHERE kullanici = 'F8SF';
+            TestOrtam.Sunucu(DAL.Latin1(@"DELETE FROM terminaletiketyazdirma WHERE kullanici = 'F8SF';
                                DELETE FROM stokbarkodlari WHERE id BETWEEN 8501 AND 8504;
                                DELETE FROM stok WHERE id BETWEEN 8501 AND 8504;
-                               INSERT INTO stok (id, Kodu, Cinsi) VALUES (8501, 'F8ETK1', 'Etiket 1'), (8502, 'F8ETK2', 'Etiket 2'), (8503, 'F8ETK3', 'Etiket 3'), (8504, 'F8ETK4', 'Etiket 4');
-                               INSERT INTO stokbarkodlari (id, StokId, BarkodKodu) VALUES (8501, 8501, 'F8E0001'), (8502, 8502, 'F8E0002'), (8504, 8504, 'F8E0004');");
+                               INSERT INTO stok (id, Kodu, Cinsi) VALUES (8501, 'F8ETK1', 'Etiket 1'), (8502, 'F8ETK2', 'Etiket 2'), (8503, 'F8ETK3', 'Etiket Şişe'), (8504, 'F8ETK4', 'Kaşık 4');
+                               INSERT INTO stokbarkodlari (id, StokId, BarkodKodu) VALUES (8501, 8501, 'F8E0001'), (8502, 8502, 'F8E0002'), (8504, 8504, 'F8E0004');"));
             var mesajlar = new List<string>();
 
             AnaMenudenAc("btnEtiketYazdir_Click", f =>
@@ -301,7 +300,7 @@ namespace EvviVia.Tests
                 }
                 mesajlar.AddRange(MesajKutusu.Yakala(() => TestOrtam.Cagir(f, "btnStokBul_Click"), p =>
                 {
-                    TestOrtam.Alan<TextBox>(p, "txtAra").Text = "F8ETK3";
+                    TestOrtam.Alan<TextBox>(p, "txtAra").Text = "Şişe";
                     Tus(p, "txtAra_KeyDown", new KeyEventArgs(Keys.Enter));
                     TestOrtam.Cagir(p, "menuSec_Click");
                 }));
@@ -310,7 +309,7 @@ namespace EvviVia.Tests
                 mesajlar.AddRange(MesajKutusu.Yakala(() => TestOrtam.Cagir(f, "menuYazdir_Click")));
             });
 
-            Assert.Equal(new[] { "Belirtilen barkoda ait bir stok bulunamadı.", "Seçili stok Sıra : 2 ( Etiket 4 ) silinecektir. Devam etmek istiyor musunuz?", "Başarıyla gönderildi." }, mesajlar);
+            Assert.Equal(new[] { "Belirtilen barkoda ait bir stok bulunamadı.", "Seçili stok Sıra : 2 ( Kaşık 4 ) silinecektir. Devam etmek istiyor musunuz?", "Başarıyla gönderildi." }, mesajlar);
             Assert.Equal("8501,8502,8503", TestOrtam.SunucuDeger("SELECT GROUP_CONCAT(stokid ORDER BY id) FROM terminaletiketyazdirma WHERE kullanici = 'F8SF'"));
         }
     }

@@ -431,6 +431,7 @@ namespace EvviVia.Data_Operations
                             row.KdvTutar = Convert.ToDouble(rd["KdvToplam"]);
                             row.GenelToplam = Convert.ToDouble(rd["GenelToplam"]);
                             row.KdvOrani = Convert.ToDouble(rd["KdvOrani"]);
+                            row.SatisKdv = row.KdvOrani;
                             row.IskontoTutar = Convert.ToDouble(rd["IskontoToplam"]);
                             row.DovizKodu = (string)rd["DovizKodu"];
                             row.Kur = Convert.ToDouble(rd["Kur"]);

@@ -754,8 +754,8 @@ namespace EvviVia.Data_Operations
                         if (string.IsNullOrEmpty(dokuman.EvrakNo) && string.IsNullOrEmpty(dokuman.EvrakSeriNo))
                         {
                             string fullEvrakNo = IrsaliyeNoGetir(kullaniciBazinda, transaction, conn);
-                            evrakSeriNo = fullEvrakNo.Split('/')[0];
-                            evrakNo = (int.Parse(fullEvrakNo.Split('/')[1]) + 1).ToString();
+                            evrakSeriNo = dokuman.EvrakSeriNo = fullEvrakNo.Split('/')[0];
+                            evrakNo = dokuman.EvrakNo = (int.Parse(fullEvrakNo.Split('/')[1]) + 1).ToString();
                             yeniEvrakNo = true;
                         }
                     }
@@ -907,8 +907,8 @@ namespace EvviVia.Data_Operations
                         if (string.IsNullOrEmpty(dokuman.EvrakNo) && string.IsNullOrEmpty(dokuman.EvrakSeriNo))
                         {
                             string fullEvrakNo = EvrakNoGetir(kullaniciBazinda, transaction, conn);
-                            evrakSeriNo = fullEvrakNo.Split('/')[0];
-                            evrakNo = (int.Parse(fullEvrakNo.Split('/')[1]) + 1).ToString();
+                            evrakSeriNo = dokuman.EvrakSeriNo = fullEvrakNo.Split('/')[0];
+                            evrakNo = dokuman.EvrakNo = (int.Parse(fullEvrakNo.Split('/')[1]) + 1).ToString();
                             yeniEvrakNo = true;
                         }
                     }
