@@ -48,7 +48,7 @@ namespace EvviVia
                                 gridFiyat.DataSource = dsFiyat.Tables[0];
                             }
                         }
-                        if (gridFiyat.VisibleRowCount == 0)
+                        if (((System.Data.DataTable)gridFiyat.DataSource).DefaultView.Count == 0)
                         {
                             MessageBox.Show("Bu barkoda ait fiyat bulunamadı!", "Hata!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }

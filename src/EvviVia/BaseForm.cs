@@ -34,6 +34,8 @@ namespace EvviVia
 		{
 			x.Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
 			x.Height = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
+			x.StartPosition = FormStartPosition.Manual;
+			x.Location = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Location;
 		}
 
 		public double Yuvarla(double sayi)

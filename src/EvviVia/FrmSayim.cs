@@ -88,6 +88,7 @@ namespace EvviVia
                     if (string.IsNullOrEmpty(stok.String1))
                     {
                         MessageBox.Show("Bu barkoda ait stok yok.", "İşlem Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtBarkod.Text = "";
                     }
                     else
                     {

@@ -195,6 +195,7 @@ namespace EvviVia.Tests
                 Assert.Equal(new[] { "Barkod boş bırakılamaz!" }, Say(frm, "", "1"));
                 Assert.Equal(new[] { "Miktar boş bırakılamaz!" }, Say(frm, "8690000000010", ""));
                 Assert.Equal(new[] { "Bu barkoda ait stok yok." }, Say(frm, "000", "1"));
+                Assert.Equal("", Alan<TextBox>(frm, "txtBarkod").Text);   // sonraki okutma bilinmeyen barkoda eklenmez
             }
             sw.Close();
             Assert.Empty(File.ReadAllLines(yol));

@@ -101,5 +101,54 @@ namespace EvviVia.Tests
             Assert.Equal(new[] { "SN1" }, liste);
             Assert.Same(cari, Program.SecilenCari);
         }
+
+        private static void Enter(Form f, string olay)
+        {
+            f.GetType().GetMethod(olay, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, new KeyEventArgs(Keys.Enter) });
+        }
+
+        [Fact]
+        public void BosListedeSecHicbirSeySecmez()
+        {
+            var stokBul = new FrmStokBul(true);
+            var firmaSec = new FrmFirmaSec();
+            var fiyatSec = new FrmFiyatSec(10, "ADET", "S", false, 20);
+
+            foreach (Form secici in new Form[] { stokBul, firmaSec })
+                MesajKutusu.Yakala(() => secici.ShowDialog(), pencere =>
+                {
+                    ((TextBox)Alan(pencere, "txtAra")).Text = "Olmayan";
+                    Enter(pencere, "txtAra_KeyDown");
+                    Cagir(pencere, "menuSec_Click");
+                });
+            MesajKutusu.Yakala(() => fiyatSec.ShowDialog(), pencere => Cagir(pencere, "menuSec_Click"));
+
+            Assert.Null(stokBul.SecilenStok);
+            Assert.Null(Program.SecilenCari);
+            Assert.Null(fiyatSec.Fiyat);
+        }
+
+        [Fact]
+        public void EklenenSeriNodanSonraOkutmaSeriNoKutusunaGelir()
+        {
+            var seriNo = new FrmSeriNo();
+            var odak = new List<bool>();
+
+            MesajKutusu.Yakala(() => seriNo.ShowDialog(), pencere =>
+            {
+                var kutu = (TextBox)Alan(pencere, "txtSeriNo");
+                foreach (string sn in new[] { "SN1", "SN2" })
+                {
+                    kutu.Text = sn;
+                    Enter(pencere, "txtSeriNo_KeyDown");
+                    Application.DoEvents();
+                    odak.Add(kutu.Focused);
+                }
+                Cagir(pencere, "menuTamam_Click");
+            });
+
+            Assert.Equal(new[] { true, true }, odak);
+            Assert.Equal(new[] { "SN1", "SN2" }, seriNo.SeriNoList);
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace EvviVia
             InitializeComponent();
             this.HandleSize(this);
             LoadTableStyle();
-            this.txtBarkod.Focus();
+            this.ActiveControl = this.txtBarkod; // Focus() form gösterilmeden etkisizdir; ilk okutma barkod kutusuna
         }
         private void LoadTableStyle()
         {
@@ -155,6 +155,7 @@ namespace EvviVia
 
                     this.StokListesi.Add(itm);
                     this.txtBarkod.Text = null;
+                    this.txtBarkod.Focus(); // eklenen satır odağı tabloya alır; sonraki okutma da kutuya
 
                 }
                 catch (Exception ex)
@@ -244,8 +245,7 @@ namespace EvviVia
             //
             // btnSil
             //
-            this.btnSil.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSil.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btnSil.BackColor = System.Drawing.Color.Red;
             this.btnSil.Location = new System.Drawing.Point(3, 32);
             this.btnSil.Name = "btnSil";

@@ -64,7 +64,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridCari.CurrentRowIndex < 0) return;
+            if (gridCari.CurrentRowIndex < 0 || gridCari.CurrentRowIndex >= CariListesi.Count) return;
             Program.SecilenCari = CariListesi[gridCari.CurrentRowIndex];
             Close();
         }

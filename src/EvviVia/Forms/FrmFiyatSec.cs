@@ -74,7 +74,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridFiyat.CurrentRowIndex < 0) return;
+            if (gridFiyat.CurrentRowIndex < 0 || gridFiyat.CurrentRowIndex >= FiyatListesi.Count) return;
             Fiyat = FiyatListesi[gridFiyat.CurrentRowIndex];
             Close();
         }

@@ -72,6 +72,7 @@ namespace EvviVia
             this.gridSeriNo.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridSeriNo.Location = new System.Drawing.Point(3, 61);
             this.gridSeriNo.Name = "gridSeriNo";
+            this.gridSeriNo.ReadOnly = true;
             this.gridSeriNo.Size = new System.Drawing.Size(231, 164);
             this.gridSeriNo.TabIndex = 3;
             // 

@@ -56,6 +56,7 @@ namespace EvviVia
             }
             SeriNoTablosu.Rows.Add(txtSeriNo.Text);
             txtSeriNo.Text = "";
+            txtSeriNo.Focus(); // Mono'nun DataGrid'i eklenen satırda odağı listeye alır; sonraki seri no kutuya okunur
         }
 
         private void btnSil_Click(object sender, EventArgs e)

@@ -18,11 +18,13 @@ namespace EvviVia
             this.panel1 = new System.Windows.Forms.Panel();
             this.txtBarkod = new System.Windows.Forms.TextBox();
             this.txtCinsi = new System.Windows.Forms.TextBox();
+            this.tablo = new System.Windows.Forms.TableLayoutPanel();
             this.gridBakiye = new System.Windows.Forms.DataGrid();
             this.gridFiyat = new System.Windows.Forms.DataGrid();
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
             this.menuVazgec = new System.Windows.Forms.MenuItem();
             this.panel1.SuspendLayout();
+            this.tablo.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel1
@@ -30,8 +32,7 @@ namespace EvviVia
             this.panel1.AutoScroll = true;
             this.panel1.Controls.Add(this.txtBarkod);
             this.panel1.Controls.Add(this.txtCinsi);
-            this.panel1.Controls.Add(this.gridBakiye);
-            this.panel1.Controls.Add(this.gridFiyat);
+            this.panel1.Controls.Add(this.tablo);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -60,25 +61,34 @@ namespace EvviVia
             this.txtCinsi.Size = new System.Drawing.Size(231, 29);
             this.txtCinsi.TabIndex = 4;
             // 
+            // tablo: bakiye ve fiyat listeleri formun kalan yerini yarı yarıya paylaşır
+            // 
+            this.tablo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.tablo.ColumnCount = 1;
+            this.tablo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tablo.RowCount = 2;
+            this.tablo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tablo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tablo.Controls.Add(this.gridBakiye, 0, 0);
+            this.tablo.Controls.Add(this.gridFiyat, 0, 1);
+            this.tablo.Location = new System.Drawing.Point(1, 68);
+            this.tablo.Name = "tablo";
+            this.tablo.Size = new System.Drawing.Size(233, 158);
+            // 
             // gridBakiye
             // 
-            this.gridBakiye.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
             this.gridBakiye.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
-            this.gridBakiye.Location = new System.Drawing.Point(1, 68);
+            this.gridBakiye.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridBakiye.Name = "gridBakiye";
-            this.gridBakiye.Size = new System.Drawing.Size(233, 80);
             this.gridBakiye.TabIndex = 2;
             // 
             // gridFiyat
             // 
-            this.gridFiyat.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
             this.gridFiyat.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
-            this.gridFiyat.Location = new System.Drawing.Point(1, 151);
+            this.gridFiyat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridFiyat.Name = "gridFiyat";
-            this.gridFiyat.Size = new System.Drawing.Size(233, 75);
             this.gridFiyat.TabIndex = 3;
             // 
             // mainMenu1
@@ -100,6 +110,7 @@ namespace EvviVia
             this.Menu = this.mainMenu1;
             this.Name = "FrmStokBakiye";
             this.Text = "Stok Bakiye/Fiyat";
+            this.tablo.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -109,6 +120,7 @@ namespace EvviVia
         private System.Windows.Forms.MenuItem menuVazgec;
         private System.Windows.Forms.TextBox txtBarkod;
         private System.Windows.Forms.TextBox txtCinsi;
+        private System.Windows.Forms.TableLayoutPanel tablo;
         private System.Windows.Forms.DataGrid gridBakiye;
         private System.Windows.Forms.DataGrid gridFiyat;
     }

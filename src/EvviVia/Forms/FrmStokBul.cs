@@ -74,7 +74,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridStok.CurrentRowIndex < 0) return;
+            if (gridStok.CurrentRowIndex < 0 || gridStok.CurrentRowIndex >= StokListesi.Count) return;
             SecilenStok = StokListesi[gridStok.CurrentRowIndex];
             Close();
         }
