@@ -88,6 +88,7 @@ namespace EvviVia
                     Cursor.Current = Cursors.WaitCursor;
                     Stok newitem = frm.SecilenStok;
                     if (newitem != null) this.StokListesi.Add(newitem);
+                    this.txtBarkod.Focus();
                 }
                 catch (Exception ex)
                 {
