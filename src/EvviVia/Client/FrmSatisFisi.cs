@@ -119,40 +119,6 @@ namespace EvviVia
             }
         }
 
-        public void DokumanTutarHesapla(EvviVia.Entities.Dokuman dokuman)
-        {
-            dokuman.Tutar = Yuvarla(dokuman.Kalemler.Sum(m => m.Tutar * m.Kur));
-
-            dokuman.AraToplam = Yuvarla(dokuman.Kalemler.Sum(m => m.AraTop * m.Kur));
-
-            dokuman.KalemIskonto = Yuvarla(dokuman.Kalemler.Sum(m => m.IskontoTutar * m.Kur));
-
-            dokuman.GenelToplam = Yuvarla(dokuman.Kalemler.Sum(m => m.GenelToplam * m.Kur));
-
-            dokuman.ToplamKdv = Yuvarla(dokuman.Kalemler.Sum(m => m.KdvTutar * m.Kur));
-
-            double[] kdvOranlari = { double.Parse(Program.Tanimlar["Kdv1"]),
-                                     double.Parse(Program.Tanimlar["Kdv2"]), 
-                                     double.Parse(Program.Tanimlar["Kdv3"]), 
-                                     double.Parse(Program.Tanimlar["Kdv4"]),
-                                     double.Parse(Program.Tanimlar["Kdv5"]) };
-            
-            double[] kdvTutarlari = new double[kdvOranlari.Length];
-
-            foreach (var kalem in dokuman.Kalemler)
-            {
-                var index = Array.IndexOf(kdvOranlari, kalem.KdvOrani);
-
-                if (index >= 0) kdvTutarlari[index] += (kalem.KdvTutar * kalem.Kur);
-            }
-
-            dokuman.Kdv1Toplam = Yuvarla(kdvTutarlari[0]);
-            dokuman.Kdv2Toplam = Yuvarla(kdvTutarlari[1]);
-            dokuman.Kdv3Toplam = Yuvarla(kdvTutarlari[2]);
-            dokuman.Kdv4Toplam = Yuvarla(kdvTutarlari[3]);
-            dokuman.Kdv5Toplam = Yuvarla(kdvTutarlari[4]);
-        }
-
         public void FiyatHesapla(EvviVia.Entities.DokumanRow dk, bool kdvDahil)
         {
             if (!kdvDahil)

@@ -98,7 +98,7 @@ namespace EvviVia
                             MessageBox.Show("Bu barkoda ait stok bulunamadı!", "Hata!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        txtCinsi.Text = DAL.UTF(stok.Cinsi);
+                        txtCinsi.Text = stok.Cinsi;
 
                         using (MySqlConnection conn = new MySqlConnection(DAL.mysqlConnString))
                         {
