@@ -125,6 +125,7 @@ namespace EvviVia
                         Cursor.Current = Cursors.Default;
                     }
                 }
+                txtBarkod.Focus();
             }
         }
 

@@ -88,6 +88,7 @@ namespace EvviVia
             this.gridSayim.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridSayim.Location = new System.Drawing.Point(3, 50);
             this.gridSayim.Name = "gridSayim";
+            this.gridSayim.ReadOnly = true;
             this.gridSayim.Size = new System.Drawing.Size(229, 175);
             this.gridSayim.TabIndex = 3;
             // 

@@ -52,6 +52,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             KalemlerBinding.DataSource = KalemListesi;
+            KalemlerBinding.AllowNew = false;
             gridSayim.DataSource = KalemlerBinding;
 
             var myGridTable = new DataGridTableStyle();
@@ -101,7 +102,9 @@ namespace EvviVia
                         sw.WriteLine(barkod + ";" + stok.String1 + ";" + stok.String2 + ";" + miktar.ToString(CultureInfo.InvariantCulture));
                         sw.Flush();
 
+                        gridSayim.DataSource = null; // Mono'nun salt okunur DataGrid'i boş listeye eklenen satırda çöker; ekleme bağsızken yapılır
                         KalemListesi.Add(new Kalem { Barkod = barkod, StokKodu = stok.String1, StokCinsi = stok.String2, Miktar = miktar });
+                        gridSayim.DataSource = KalemlerBinding;
                         txtMiktar.Text = "1";
                         txtBarkod.Text = "";
                     }

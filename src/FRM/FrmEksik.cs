@@ -126,6 +126,7 @@ namespace EvviVia
             txtBarkod.Enabled = true;
 
             KalemlerBinding.ResetBindings(false);
+            gridEksik.Refresh();
             resetKalemDefaults();
             txtBarkod.Focus();
         }

@@ -102,6 +102,19 @@ namespace EvviVia.Tests
             Assert.Same(cari, Program.SecilenCari);
         }
 
+        // Listenin kendi düzenlemesi: gösterdiği satırın (yeni satır dahil) hücresine girip kutusuna yazar ve bırakır
+        private static void Yaz(Form f, string grid, int satir, string metin)
+        {
+            var dg = (DataGrid)Alan(f, grid);
+            if (satir >= ((Array)typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dg)).Length)
+                return;
+            var sutun = (DataGridTextBoxColumn)dg.TableStyles[0].GridColumnStyles[2];
+            dg.CurrentCell = new DataGridCell(satir, 2);
+            dg.BeginEdit(sutun, satir);
+            sutun.TextBox.Text = metin;
+            dg.EndEdit(sutun, satir, false);
+        }
+
         private static void Enter(Form f, string olay)
         {
             f.GetType().GetMethod(olay, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, new KeyEventArgs(Keys.Enter) });
@@ -119,6 +132,7 @@ namespace EvviVia.Tests
                 {
                     ((TextBox)Alan(pencere, "txtAra")).Text = "Olmayan";
                     Enter(pencere, "txtAra_KeyDown");
+                    Yaz(pencere, pencere is FrmStokBul ? "gridStok" : "gridCari", 0, "MARMARA");
                     Cagir(pencere, "menuSec_Click");
                 });
             MesajKutusu.Yakala(() => fiyatSec.ShowDialog(), pencere => Cagir(pencere, "menuSec_Click"));
@@ -126,6 +140,25 @@ namespace EvviVia.Tests
             Assert.Null(stokBul.SecilenStok);
             Assert.Null(Program.SecilenCari);
             Assert.Null(fiyatSec.Fiyat);
+        }
+
+        [Fact]
+        public void SonucListesineYazilanSatirDegistirmezSecListedekiniSecer()
+        {
+            TestOrtam.Sql("INSERT INTO cariler (Id, HesapKodu, Unvan, Muafiyet, Iskonto, StokFiyatKodu, EFaturaKullanicisi) VALUES (2, '120.02', 'Marmara', 0, 0, '', 0)");
+            var firmaSec = new FrmFirmaSec();
+
+            MesajKutusu.Yakala(() => firmaSec.ShowDialog(), pencere =>
+            {
+                ((TextBox)Alan(pencere, "txtAra")).Text = "Marmara";
+                Enter(pencere, "txtAra_KeyDown");
+                Yaz(pencere, "gridCari", 0, "XYZ");
+                Yaz(pencere, "gridCari", 1, "Yeni");
+                Cagir(pencere, "menuSec_Click");
+            });
+
+            Assert.Equal(2, Program.SecilenCari.Id);
+            Assert.Equal("Marmara", Program.SecilenCari.Unvan);
         }
 
         [Fact]

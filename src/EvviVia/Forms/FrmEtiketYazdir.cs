@@ -128,6 +128,7 @@ namespace EvviVia
                     StokListesi.RemoveAt(gridListe.CurrentRowIndex);
 
                 this.Refresh();
+                txtBarkod.Focus();
             }
             catch (Exception ex)
             {

@@ -60,6 +60,7 @@ namespace EvviVia
             this.gridCari.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridCari.Location = new System.Drawing.Point(3, 32);
             this.gridCari.Name = "gridCari";
+            this.gridCari.ReadOnly = true;
             this.gridCari.Size = new System.Drawing.Size(231, 193);
             this.gridCari.TabIndex = 2;
             this.gridCari.DoubleClick += new System.EventHandler(this.menuSec_Click);

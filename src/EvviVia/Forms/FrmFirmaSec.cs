@@ -25,6 +25,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             CariBinding.DataSource = CariListesi;
+            CariBinding.AllowNew = false;
             gridCari.DataSource = CariBinding;
 
             DataGridTableStyle ts = new DataGridTableStyle();
@@ -49,7 +50,9 @@ namespace EvviVia
             {
                 Cursor.Current = Cursors.WaitCursor;
                 CariListesi = DAL.CariAra(txtAra.Text, true);
+                gridCari.DataSource = null; // Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden çöker
                 CariBinding.DataSource = CariListesi;
+                gridCari.DataSource = CariBinding;
                 gridCari.Focus();
             }
             catch (Exception ex)

@@ -39,6 +39,7 @@ namespace EvviVia
             this.gridFiyat.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridFiyat.Location = new System.Drawing.Point(3, 3);
             this.gridFiyat.Name = "gridFiyat";
+            this.gridFiyat.ReadOnly = true;
             this.gridFiyat.Size = new System.Drawing.Size(231, 222);
             this.gridFiyat.TabIndex = 1;
             this.gridFiyat.DoubleClick += new System.EventHandler(this.menuSec_Click);

@@ -56,6 +56,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             FiyatBinding.DataSource = FiyatListesi;
+            FiyatBinding.AllowNew = false;
             gridFiyat.DataSource = FiyatBinding;
 
             DataGridTableStyle ts = new DataGridTableStyle();

@@ -36,6 +36,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             SeriNoBinding.DataSource = SeriNoTablosu;
+            SeriNoBinding.AllowNew = false;
             gridSeriNo.DataSource = SeriNoBinding;
 
             DataGridTableStyle ts = new DataGridTableStyle();
@@ -52,9 +53,12 @@ namespace EvviVia
             if (string.IsNullOrEmpty(txtSeriNo.Text))
             {
                 MessageBox.Show("Seri no boş bırakılamaz!", "İşlem Başarısız", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                txtSeriNo.Focus();
                 return;
             }
+            gridSeriNo.DataSource = null; // Mono'nun salt okunur DataGrid'i boş listeye eklenen satırı göstermez; ekleme bağsızken yapılır
             SeriNoTablosu.Rows.Add(txtSeriNo.Text);
+            gridSeriNo.DataSource = SeriNoBinding;
             txtSeriNo.Text = "";
             txtSeriNo.Focus(); // Mono'nun DataGrid'i eklenen satırda odağı listeye alır; sonraki seri no kutuya okunur
         }
@@ -66,6 +70,7 @@ namespace EvviVia
             DialogResult result = MessageBox.Show("Seçili seri no ( " + satir["SeriNo"] + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.Yes)
                 SeriNoTablosu.Rows.Remove(satir);
+            txtSeriNo.Focus();
         }
 
         private void menuTamam_Click(object sender, EventArgs e)

@@ -60,6 +60,7 @@ namespace EvviVia
             this.gridStok.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridStok.Location = new System.Drawing.Point(3, 32);
             this.gridStok.Name = "gridStok";
+            this.gridStok.ReadOnly = true;
             this.gridStok.Size = new System.Drawing.Size(231, 193);
             this.gridStok.TabIndex = 2;
             this.gridStok.DoubleClick += new System.EventHandler(this.menuSec_Click);

@@ -35,6 +35,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             StokBinding.DataSource = StokListesi;
+            StokBinding.AllowNew = false;
             gridStok.DataSource = StokBinding;
 
             DataGridTableStyle ts = new DataGridTableStyle();
@@ -59,7 +60,9 @@ namespace EvviVia
             {
                 Cursor.Current = Cursors.WaitCursor;
                 StokListesi = offline ? DAL.StokAraOffline(txtAra.Text) : DAL.StokAra(txtAra.Text, true);
+                gridStok.DataSource = null; // Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden çöker
                 StokBinding.DataSource = StokListesi;
+                gridStok.DataSource = StokBinding;
                 gridStok.Focus();
             }
             catch (Exception ex)
