@@ -38,6 +38,16 @@ namespace EvviVia
 			x.Location = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Location;
 		}
 
+		// Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden konuma geçer (çöker ya da satırı göstermez);
+		// liste, grid bağsızken değiştirilir
+		public void BagsizDegistir(DataGrid grid, Action degistir)
+		{
+			object kaynak = grid.DataSource;
+			grid.DataSource = null;
+			degistir();
+			grid.DataSource = kaynak;
+		}
+
 		public double Yuvarla(double sayi)
 		{
 			return Math.Round(sayi, 2);

@@ -102,9 +102,7 @@ namespace EvviVia
                         sw.WriteLine(barkod + ";" + stok.String1 + ";" + stok.String2 + ";" + miktar.ToString(CultureInfo.InvariantCulture));
                         sw.Flush();
 
-                        gridSayim.DataSource = null; // Mono'nun salt okunur DataGrid'i boş listeye eklenen satırda çöker; ekleme bağsızken yapılır
-                        KalemListesi.Add(new Kalem { Barkod = barkod, StokKodu = stok.String1, StokCinsi = stok.String2, Miktar = miktar });
-                        gridSayim.DataSource = KalemlerBinding;
+                        BagsizDegistir(gridSayim, () => KalemListesi.Add(new Kalem { Barkod = barkod, StokKodu = stok.String1, StokCinsi = stok.String2, Miktar = miktar }));
                         txtMiktar.Text = "1";
                         txtBarkod.Text = "";
                     }

@@ -50,9 +50,7 @@ namespace EvviVia
             {
                 Cursor.Current = Cursors.WaitCursor;
                 CariListesi = DAL.CariAra(txtAra.Text, true);
-                gridCari.DataSource = null; // Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden çöker
-                CariBinding.DataSource = CariListesi;
-                gridCari.DataSource = CariBinding;
+                BagsizDegistir(gridCari, () => CariBinding.DataSource = CariListesi);
                 gridCari.Focus();
             }
             catch (Exception ex)

@@ -56,9 +56,7 @@ namespace EvviVia
                 txtSeriNo.Focus();
                 return;
             }
-            gridSeriNo.DataSource = null; // Mono'nun salt okunur DataGrid'i boş listeye eklenen satırı göstermez; ekleme bağsızken yapılır
-            SeriNoTablosu.Rows.Add(txtSeriNo.Text);
-            gridSeriNo.DataSource = SeriNoBinding;
+            BagsizDegistir(gridSeriNo, () => SeriNoTablosu.Rows.Add(txtSeriNo.Text));
             txtSeriNo.Text = "";
             txtSeriNo.Focus(); // Mono'nun DataGrid'i eklenen satırda odağı listeye alır; sonraki seri no kutuya okunur
         }

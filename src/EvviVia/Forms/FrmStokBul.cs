@@ -60,9 +60,7 @@ namespace EvviVia
             {
                 Cursor.Current = Cursors.WaitCursor;
                 StokListesi = offline ? DAL.StokAraOffline(txtAra.Text) : DAL.StokAra(txtAra.Text, true);
-                gridStok.DataSource = null; // Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden çöker
-                StokBinding.DataSource = StokListesi;
-                gridStok.DataSource = StokBinding;
+                BagsizDegistir(gridStok, () => StokBinding.DataSource = StokListesi);
                 gridStok.Focus();
             }
             catch (Exception ex)
