@@ -212,6 +212,7 @@ namespace EvviVia
             this.gridEksik.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
             this.gridEksik.Location = new System.Drawing.Point(3, 103);
             this.gridEksik.Name = "gridEksik";
+            this.gridEksik.ReadOnly = true;
             this.gridEksik.Size = new System.Drawing.Size(229, 94);
             this.gridEksik.TabIndex = 85;
             this.gridEksik.TableStyles.Add(this.dataGridTableStyle2);

@@ -33,7 +33,7 @@ namespace EvviVia
 
                 KalemListesi = EksikDAL.KalemleriGetir(ToUpdate.Id);
                 IntPtr gridTutamaci = gridEksik.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
-                KalemlerBinding.DataSource = KalemListesi;
+                BagsizDegistir(gridEksik, () => KalemlerBinding.DataSource = KalemListesi);
 
                 isUpdate = true;
             }
@@ -58,6 +58,7 @@ namespace EvviVia
             try
             {
                 KalemlerBinding.DataSource = KalemListesi;
+                KalemlerBinding.AllowNew = false;
                 gridEksik.DataSource = KalemlerBinding;
 
                 var myGridTable = new DataGridTableStyle();
@@ -264,7 +265,7 @@ namespace EvviVia
                         if (SelectedKalem.Miktar == 1)
                             SelectedKalem.Miktar = double.Parse(txtMiktar.Text);
 
-                        KalemListesi.Add(SelectedKalem);
+                        BagsizDegistir(gridEksik, () => KalemListesi.Add(SelectedKalem));
                         resetKalemDefaults();
                         txtBarkod.Focus();
                     }
@@ -309,7 +310,7 @@ namespace EvviVia
                 DialogResult soru = MessageBox.Show("Seçili kalem Sıra : " + (gridEksik.CurrentRowIndex + 1) + " ( " + selectedKalem.StokCinsi + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
 
                 if (soru == DialogResult.Yes)
-                    KalemListesi.RemoveAt(gridEksik.CurrentRowIndex);
+                    BagsizDegistir(gridEksik, () => KalemListesi.Remove(selectedKalem));
             }
             else
             {

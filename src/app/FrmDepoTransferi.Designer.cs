@@ -252,6 +252,7 @@ namespace EvviVia
             this.gridTransfer.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
             this.gridTransfer.Location = new System.Drawing.Point(4, 48);
             this.gridTransfer.Name = "gridTransfer";
+            this.gridTransfer.ReadOnly = true;
             this.gridTransfer.Size = new System.Drawing.Size(222, 111);
             this.gridTransfer.TabIndex = 85;
             this.gridTransfer.TableStyles.Add(this.dataGridTableStyle1);

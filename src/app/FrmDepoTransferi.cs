@@ -47,7 +47,7 @@ namespace EvviVia
                 ToUpdate = d;
                 KalemListesi = DepoFisiDAL.KalemleriGetir(ToUpdate.Id);
                 IntPtr gridTutamaci = gridTransfer.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
-                KalemlerBinding.DataSource = KalemListesi;
+                BagsizDegistir(gridTransfer, () => KalemlerBinding.DataSource = KalemListesi);
                 isUpdate = true;
             }
             catch (Exception ex)
@@ -59,6 +59,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             KalemlerBinding.DataSource = KalemListesi;
+            KalemlerBinding.AllowNew = false;
             gridTransfer.DataSource = KalemlerBinding;
 
             DataGridTableStyle ts = new DataGridTableStyle();
@@ -226,7 +227,7 @@ namespace EvviVia
 
                 if (GetParameterBoolean("Param_AyniKalemdeYeniSatir"))
                 {
-                    KalemListesi.Add(SelectedKalem);
+                    BagsizDegistir(gridTransfer, () => KalemListesi.Add(SelectedKalem));
                 }
                 else
                 {
@@ -235,10 +236,11 @@ namespace EvviVia
                         Kalem AyniStokluKalem = KalemListesi.FirstOrDefault(m => m.StokId == SelectedKalem.StokId && m.StokKodu == SelectedKalem.StokKodu);
                         AyniStokluKalem.Miktar += SelectedKalem.Miktar;
                         KalemlerBinding.ResetBindings(false);
+                        gridTransfer.Refresh();
                     }
                     else
                     {
-                        KalemListesi.Add(SelectedKalem);
+                        BagsizDegistir(gridTransfer, () => KalemListesi.Add(SelectedKalem));
                     }
                 }
 
@@ -286,7 +288,7 @@ namespace EvviVia
                 (gridTransfer.CurrentRowIndex + 1) + " ( " + k.StokCinsi + " ) silinecektir. Devam etmek istiyor musunuz?",
                     "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (result == DialogResult.Yes)
-                    KalemListesi.RemoveAt(gridTransfer.CurrentRowIndex);
+                    BagsizDegistir(gridTransfer, () => KalemListesi.Remove(k));
             }
             else
             {

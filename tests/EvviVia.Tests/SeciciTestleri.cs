@@ -162,6 +162,29 @@ namespace EvviVia.Tests
         }
 
         [Fact]
+        public void BelgeSatirlarinaYazilanKaydedilmezKutudanEklenenlerKaydedilir()
+        {
+            TestOrtam.Stok(21, "STK21", "Kalem", "8690000000021");
+            var dal = new EksikDAL();
+
+            MesajKutusu.Yakala(() => new FrmEksik().ShowDialog(), pencere =>
+            {
+                foreach (string miktar in new[] { "2", "3" })
+                {
+                    ((TextBox)Alan(pencere, "txtBarkod")).Text = "8690000000021";
+                    ((TextBox)Alan(pencere, "txtMiktar")).Text = miktar;
+                    Cagir(pencere, "BtnEkle_Click");
+                }
+                Yaz(pencere, "gridEksik", 0, "XYZ");
+                Yaz(pencere, "gridEksik", 2, "Yeni");
+                Cagir(pencere, "menuKaydet_Click");
+            });
+
+            var kalemler = dal.KalemleriGetir(dal.TumGonderilmemisEksikleriGetir().Single().Id);
+            Assert.Equal(new[] { "21 Kalem 2", "21 Kalem 3" }, kalemler.Select(k => k.StokId + " " + k.StokCinsi + " " + k.Miktar));
+        }
+
+        [Fact]
         public void EklenenSeriNodanSonraOkutmaSeriNoKutusunaGelir()
         {
             var seriNo = new FrmSeriNo();

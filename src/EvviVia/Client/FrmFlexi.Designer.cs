@@ -473,6 +473,7 @@ namespace EvviVia
             this.gridFlexi.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
             this.gridFlexi.Location = new System.Drawing.Point(3, 133);
             this.gridFlexi.Name = "gridFlexi";
+            this.gridFlexi.ReadOnly = true;
             this.gridFlexi.Size = new System.Drawing.Size(621, 256);
             this.gridFlexi.TabIndex = 8;
             this.gridFlexi.CurrentCellChanged += new System.EventHandler(this.gridFlexi_CurrentCellChanged);

@@ -76,6 +76,7 @@ namespace EvviVia
         private void LoadTableStyle()
         {
             KalemlerBinding.DataSource = KalemListesi;
+            KalemlerBinding.AllowNew = false;
             gridFlexi.DataSource = KalemlerBinding;
 
             DataGridTableStyle ts1 = new DataGridTableStyle();
@@ -414,7 +415,7 @@ namespace EvviVia
                 currentRow.DepoKodu = (string)cmbDepo.SelectedItem ?? "";
                 var doviz = DokumanDovizListesi().FirstOrDefault(m => m.DovizKodu == currentRow.DovizKodu);
                 currentRow.Kur = doviz == null ? 1 : Convert.ToDouble(doviz.Kur);
-                KalemListesi.Add(currentRow);
+                BagsizDegistir(gridFlexi, () => KalemListesi.Add(currentRow));
                 resetKalemDefaults();
                 btnEkle.Enabled = false;
                 txtBarkod.Focus();
@@ -470,9 +471,9 @@ namespace EvviVia
         {
             if (btnSil.Text == "Vazgeç")
                 StandardMode();
-            else if (gridFlexi.CurrentRowIndex > -1
+            else if (gridFlexi.CurrentRowIndex > -1 && gridFlexi.CurrentRowIndex < KalemListesi.Count
                 && MessageBox.Show("Seçili kalem Sıra : " + (gridFlexi.CurrentRowIndex + 1) + " ( " + KalemListesi[gridFlexi.CurrentRowIndex].StokCinsi + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-                KalemListesi.RemoveAt(gridFlexi.CurrentRowIndex);
+                BagsizDegistir(gridFlexi, KalemlerBinding.RemoveCurrent);
         }
 
         private void txt_GotFocus(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace EvviVia
                 this.Kaydedildi = false;
                 KalemListesi = DokumanDAL.KalemleriGetir(ToUpdate.Id);
                 IntPtr gridTutamaci = gridFlexi.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
-                KalemlerBinding.DataSource = KalemListesi;
+                BagsizDegistir(gridFlexi, () => KalemlerBinding.DataSource = KalemListesi);
                 Program.SecilenCari = ToUpdate.Cari;
             }
             catch (Exception ex)
@@ -64,6 +64,7 @@ namespace EvviVia
             try
             {
                 KalemlerBinding.DataSource = KalemListesi;
+                KalemlerBinding.AllowNew = false;
                 gridFlexi.DataSource = KalemlerBinding;
 
                 DataGridTableStyle ts1 = new DataGridTableStyle();
@@ -322,7 +323,7 @@ namespace EvviVia
 
                 currentRow.Kur = doviz == null ? 1 : Convert.ToDouble(doviz.Kur);
 
-                KalemListesi.Add(currentRow);
+                BagsizDegistir(gridFlexi, () => KalemListesi.Add(currentRow));
 
                 resetKalemDefaults();
 
@@ -391,7 +392,7 @@ namespace EvviVia
                 {
                     var selectedRow = KalemListesi[gridFlexi.CurrentRowIndex];
                     DialogResult dr = System.Windows.Forms.MessageBox.Show("Seçili kalem Sıra : " + (gridFlexi.CurrentRowIndex + 1) + " ( " + selectedRow.StokCinsi + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-                    if (dr == DialogResult.Yes) KalemListesi.RemoveAt(gridFlexi.CurrentRowIndex);
+                    if (dr == DialogResult.Yes) BagsizDegistir(gridFlexi, () => KalemListesi.Remove(selectedRow));
                 }
                 else
                 {
@@ -1548,6 +1549,7 @@ namespace EvviVia
             this.gridFlexi.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
             this.gridFlexi.Location = new System.Drawing.Point(3, 133);
             this.gridFlexi.Name = "gridFlexi";
+            this.gridFlexi.ReadOnly = true;
             this.gridFlexi.Size = new System.Drawing.Size(621, 111);
             this.gridFlexi.TabIndex = 85;
             this.gridFlexi.TableStyles.Add(this.dataGridTableStyle1);

@@ -40,6 +40,7 @@ namespace EvviVia
             try
             {
                 this.StokBinding.DataSource = this.StokListesi;
+                this.StokBinding.AllowNew = false;
                 this.gridListe.DataSource = this.StokBinding;
 
                 DataGridTableStyle StoklarTabloStili = new DataGridTableStyle();
@@ -87,7 +88,7 @@ namespace EvviVia
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     Stok newitem = frm.SecilenStok;
-                    if (newitem != null) this.StokListesi.Add(newitem);
+                    if (newitem != null) BagsizDegistir(gridListe, () => this.StokListesi.Add(newitem));
                     this.txtBarkod.Focus();
                 }
                 catch (Exception ex)
@@ -118,14 +119,14 @@ namespace EvviVia
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                if (gridListe.CurrentRowIndex < 0) return;
+                if (gridListe.CurrentRowIndex < 0 || gridListe.CurrentRowIndex >= StokListesi.Count) return;
 
 
                 Stok item = StokListesi[gridListe.CurrentRowIndex];
 
                 DialogResult result = MessageBox.Show("Seçili stok Sıra : " + (gridListe.CurrentRowIndex + 1) + " ( " + item.Cinsi + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (result == DialogResult.Yes)
-                    StokListesi.RemoveAt(gridListe.CurrentRowIndex);
+                    BagsizDegistir(gridListe, () => StokListesi.Remove(item));
 
                 this.Refresh();
                 txtBarkod.Focus();
@@ -155,7 +156,7 @@ namespace EvviVia
                     if (itm == null)
                         throw new Exception("Belirtilen barkoda ait bir stok bulunamadı.");
 
-                    this.StokListesi.Add(itm);
+                    BagsizDegistir(gridListe, () => this.StokListesi.Add(itm));
                     this.txtBarkod.Text = null;
                     this.txtBarkod.Focus(); // eklenen satır odağı tabloya alır; sonraki okutma da kutuya
 
@@ -279,6 +280,7 @@ namespace EvviVia
             this.gridListe.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
             this.gridListe.Location = new System.Drawing.Point(3, 61);
             this.gridListe.Name = "gridListe";
+            this.gridListe.ReadOnly = true;
             this.gridListe.Size = new System.Drawing.Size(231, 164);
             this.gridListe.TabIndex = 0;
             this.gridListe.CurrentCellChanged += new System.EventHandler(this.gridListe_CurrentCellChanged);

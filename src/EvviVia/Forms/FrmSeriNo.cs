@@ -29,8 +29,7 @@ namespace EvviVia
         public FrmSeriNo(List<string> liste)
             : this()
         {
-            foreach (string seriNo in liste)
-                SeriNoTablosu.Rows.Add(seriNo);
+            BagsizDegistir(gridSeriNo, () => liste.ForEach(seriNo => SeriNoTablosu.Rows.Add(seriNo)));
         }
 
         private void LoadTableStyle()
@@ -63,11 +62,13 @@ namespace EvviVia
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            if (gridSeriNo.CurrentRowIndex < 0) return;
-            DataRow satir = SeriNoTablosu.Rows[gridSeriNo.CurrentRowIndex];
-            DialogResult result = MessageBox.Show("Seçili seri no ( " + satir["SeriNo"] + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-            if (result == DialogResult.Yes)
-                SeriNoTablosu.Rows.Remove(satir);
+            if (gridSeriNo.CurrentRowIndex >= 0 && gridSeriNo.CurrentRowIndex < SeriNoTablosu.Rows.Count)
+            {
+                DataRow satir = SeriNoTablosu.Rows[gridSeriNo.CurrentRowIndex];
+                DialogResult result = MessageBox.Show("Seçili seri no ( " + satir["SeriNo"] + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                if (result == DialogResult.Yes)
+                    BagsizDegistir(gridSeriNo, () => SeriNoTablosu.Rows.Remove(satir));
+            }
             txtSeriNo.Focus();
         }
 

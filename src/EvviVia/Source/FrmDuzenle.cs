@@ -219,7 +219,7 @@ namespace EvviVia
                         break;
 
                 }
-                LoadGrid();
+                BagsizDegistir(gridDuzenle, LoadGrid);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
             }
         }
@@ -267,7 +267,7 @@ namespace EvviVia
                                 DepoFisiDAL.DepoFisiSil((DepoTransferFisi)BindingSource.Current);
                                 break;
                         }
-                        BindingSource.RemoveAt(this.gridDuzenle.CurrentRowIndex);
+                        BagsizDegistir(gridDuzenle, BindingSource.RemoveCurrent);
                     }
                     catch (Exception ex)
                     {

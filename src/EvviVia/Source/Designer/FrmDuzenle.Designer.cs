@@ -55,6 +55,7 @@ namespace EvviVia
             this.gridDuzenle.BackgroundColor = System.Drawing.Color.FromArgb(128, 128, 128);
             this.gridDuzenle.Location = new System.Drawing.Point(0, 0);
             this.gridDuzenle.Name = "gridDuzenle";
+            this.gridDuzenle.ReadOnly = true;
             this.gridDuzenle.Size = new System.Drawing.Size(237, 225);
             this.gridDuzenle.TabIndex = 0;
             this.gridDuzenle.TableStyles.Add(this.dataGridTableStyle1);
