@@ -32,7 +32,6 @@ namespace EvviVia
                 ToUpdate = d;
 
                 KalemListesi = EksikDAL.KalemleriGetir(ToUpdate.Id);
-                IntPtr gridTutamaci = gridEksik.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
                 BagsizDegistir(gridEksik, () => KalemlerBinding.DataSource = KalemListesi);
 
                 isUpdate = true;

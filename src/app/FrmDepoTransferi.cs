@@ -46,7 +46,6 @@ namespace EvviVia
             {
                 ToUpdate = d;
                 KalemListesi = DepoFisiDAL.KalemleriGetir(ToUpdate.Id);
-                IntPtr gridTutamaci = gridTransfer.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
                 BagsizDegistir(gridTransfer, () => KalemlerBinding.DataSource = KalemListesi);
                 isUpdate = true;
             }

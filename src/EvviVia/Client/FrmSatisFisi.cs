@@ -45,7 +45,6 @@ namespace EvviVia
                 this.isUpdate = true;
                 this.Kaydedildi = false;
                 KalemListesi = DokumanDAL.KalemleriGetir(ToUpdate.Id);
-                IntPtr gridTutamaci = gridFlexi.Handle; // Mono'da DataGrid tutamacı yokken satır konumu değişirse hata verir
                 BagsizDegistir(gridFlexi, () => KalemlerBinding.DataSource = KalemListesi);
                 Program.SecilenCari = ToUpdate.Cari;
             }
