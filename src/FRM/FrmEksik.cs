@@ -284,12 +284,12 @@ namespace EvviVia
         {
             if (btnGuncelle.Text != "Kaydet")
             {
-                if (gridEksik.CurrentRowIndex > -1)
+                if (gridEksik.CurrentRowIndex > -1 && gridEksik.CurrentRowIndex < KalemListesi.Count)
                 {
                     SelectedKalem = KalemListesi[gridEksik.CurrentRowIndex];
                     txtMiktar.Text = SelectedKalem.Miktar.ToString();
+                    UpdateMode();
                 }
-                UpdateMode();
             }
             else
             {

@@ -261,12 +261,12 @@ namespace EvviVia
         {
             if (btnGuncelle.Text != "Kaydet")
             {
-                if (gridTransfer.CurrentRowIndex > -1)
+                if (gridTransfer.CurrentRowIndex > -1 && gridTransfer.CurrentRowIndex < KalemListesi.Count)
                 {
                     SelectedKalem = KalemListesi[gridTransfer.CurrentRowIndex];
                     txtMiktar.Text = SelectedKalem.Miktar.ToString();
+                    UpdateMode();
                 }
-                UpdateMode();
             }
             else
             {

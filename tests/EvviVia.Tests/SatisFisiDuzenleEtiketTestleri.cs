@@ -241,9 +241,10 @@ namespace EvviVia.Tests
         [InlineData("menuSatisFisiDuzenle_Click", "SatisFisi", "dokumanlar", "dokumankalemleri", "gridFlexi")]
         public void DuzenleGonderilmemisBelgeyiListelerAcarDegistirirVeSiler(string olay, string tip, string tablo, string kalemTablosu, string kalemGrid)
         {
+            var listelenen = new List<int>();
+            Assert.Empty(AnaMenudenAc(olay, f => listelenen.Add(((FrmDuzenle)f).BindingSource.Count))); // gönderilmemiş belge yokken boş liste açılır
             BelgeKaydet(tip, 8501);
             BelgeKaydet(tip, 8502);
-            var listelenen = new List<int>();
             var acilis = new List<string>();
             var kayit = new List<string>();
             var sorular = new List<string>();
@@ -274,7 +275,7 @@ namespace EvviVia.Tests
             Assert.Empty(acilis);
             Assert.Equal(tip == "SatisFisi" ? new[] { GonderSorusu } : new string[0], kayit);
             Assert.Equal(new[] { "Seçtiğiniz döküman silinecek. Devam etmek istiyor musunuz?" }, sorular);
-            Assert.Equal(new[] { 2, 1 }, listelenen);
+            Assert.Equal(new[] { 0, 2, 1 }, listelenen);
             Assert.Equal("2", TestOrtam.SqlDeger($"SELECT group_concat(Id) FROM {tablo}"));
             Assert.Equal("2:5", TestOrtam.SqlDeger($"SELECT group_concat(DokumanId || ':' || CAST(Miktar AS INT)) FROM {kalemTablosu}"));
             if (kalemTablosu == "dokumankalemleri")

@@ -17,6 +17,7 @@ namespace EvviVia
         public FrmDuzenle(string tip): this()
         {
             BindingSource = new BindingSource();
+            BindingSource.AllowNew = false;
             this.IslemTipi = tip;
             LoadGrid();   
 
