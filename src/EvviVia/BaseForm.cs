@@ -48,6 +48,12 @@ namespace EvviVia
 			grid.DataSource = kaynak;
 		}
 
+		// Mono'nun DataGrid'i boş listede de CurrentRowIndex olarak 0 verir; seçili satır listede yoksa -1 döner
+		public int SeciliSatir(DataGrid grid)
+		{
+			return grid.CurrentRowIndex < grid.BindingContext[grid.DataSource].Count ? grid.CurrentRowIndex : -1;
+		}
+
 		public double Yuvarla(double sayi)
 		{
 			return Math.Round(sayi, 2);

@@ -284,7 +284,7 @@ namespace EvviVia
         {
             if (btnGuncelle.Text != "Kaydet")
             {
-                if (gridEksik.CurrentRowIndex > -1 && gridEksik.CurrentRowIndex < KalemListesi.Count)
+                if (SeciliSatir(gridEksik) > -1)
                 {
                     SelectedKalem = KalemListesi[gridEksik.CurrentRowIndex];
                     txtMiktar.Text = SelectedKalem.Miktar.ToString();
@@ -302,7 +302,7 @@ namespace EvviVia
         {
             if (btnSil.Text != "Vazgeç")
             {
-                if (gridEksik.CurrentRowIndex < 0 || gridEksik.CurrentRowIndex >= KalemListesi.Count)
+                if (SeciliSatir(gridEksik) < 0)
                     return;
 
                 Kalem selectedKalem = KalemListesi[gridEksik.CurrentRowIndex];

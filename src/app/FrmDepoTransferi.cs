@@ -261,7 +261,7 @@ namespace EvviVia
         {
             if (btnGuncelle.Text != "Kaydet")
             {
-                if (gridTransfer.CurrentRowIndex > -1 && gridTransfer.CurrentRowIndex < KalemListesi.Count)
+                if (SeciliSatir(gridTransfer) > -1)
                 {
                     SelectedKalem = KalemListesi[gridTransfer.CurrentRowIndex];
                     txtMiktar.Text = SelectedKalem.Miktar.ToString();
@@ -280,7 +280,7 @@ namespace EvviVia
 
             if (btnSil.Text != "Vazgeç")
             {
-                if (gridTransfer.CurrentRowIndex < 0 || gridTransfer.CurrentRowIndex >= KalemListesi.Count)
+                if (SeciliSatir(gridTransfer) < 0)
                     return;
                 Kalem k = KalemListesi[gridTransfer.CurrentRowIndex];
                 DialogResult result = MessageBox.Show("Seçili kalem Sıra : " +

@@ -471,7 +471,7 @@ namespace EvviVia
         {
             if (btnSil.Text == "Vazgeç")
                 StandardMode();
-            else if (gridFlexi.CurrentRowIndex > -1 && gridFlexi.CurrentRowIndex < KalemListesi.Count
+            else if (SeciliSatir(gridFlexi) > -1
                 && MessageBox.Show("Seçili kalem Sıra : " + (gridFlexi.CurrentRowIndex + 1) + " ( " + KalemListesi[gridFlexi.CurrentRowIndex].StokCinsi + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 BagsizDegistir(gridFlexi, KalemlerBinding.RemoveCurrent);
         }

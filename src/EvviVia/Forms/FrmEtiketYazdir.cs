@@ -119,7 +119,7 @@ namespace EvviVia
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                if (gridListe.CurrentRowIndex < 0 || gridListe.CurrentRowIndex >= StokListesi.Count) return;
+                if (SeciliSatir(gridListe) < 0) return;
 
 
                 Stok item = StokListesi[gridListe.CurrentRowIndex];

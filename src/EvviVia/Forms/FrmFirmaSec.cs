@@ -65,7 +65,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridCari.CurrentRowIndex < 0 || gridCari.CurrentRowIndex >= CariListesi.Count) return;
+            if (SeciliSatir(gridCari) < 0) return;
             Program.SecilenCari = CariListesi[gridCari.CurrentRowIndex];
             Close();
         }

@@ -75,7 +75,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridFiyat.CurrentRowIndex < 0 || gridFiyat.CurrentRowIndex >= FiyatListesi.Count) return;
+            if (SeciliSatir(gridFiyat) < 0) return;
             Fiyat = FiyatListesi[gridFiyat.CurrentRowIndex];
             Close();
         }

@@ -62,7 +62,7 @@ namespace EvviVia
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            if (gridSeriNo.CurrentRowIndex >= 0 && gridSeriNo.CurrentRowIndex < SeriNoTablosu.Rows.Count)
+            if (SeciliSatir(gridSeriNo) >= 0)
             {
                 DataRow satir = SeriNoTablosu.Rows[gridSeriNo.CurrentRowIndex];
                 DialogResult result = MessageBox.Show("Seçili seri no ( " + satir["SeriNo"] + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);

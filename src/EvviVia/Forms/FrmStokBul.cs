@@ -75,7 +75,7 @@ namespace EvviVia
 
         private void menuSec_Click(object sender, EventArgs e)
         {
-            if (gridStok.CurrentRowIndex < 0 || gridStok.CurrentRowIndex >= StokListesi.Count) return;
+            if (SeciliSatir(gridStok) < 0) return;
             SecilenStok = StokListesi[gridStok.CurrentRowIndex];
             Close();
         }
