@@ -9,7 +9,7 @@ INSERT INTO depolar (Id, DepoKodu, SubeKodu) VALUES (1, 'DEPO1', 'MERKEZ');
 -- terminal user: login UserID 'test', password '1234' (ELTERMINALI/SIFRE), rumuz kodu 'T01'
 INSERT INTO rumuzlar (Id, UserID, Kodu, SubeKodu) VALUES (1, 'test', 'T01', 'MERKEZ');
 INSERT INTO terminal_stub_uservar (rumuz, bolum, ad, deger) VALUES
-  ('T01', 'ELTERMINALI', 'KULLANICI', 'E'),          -- is a terminal user (must not be NULL, ImportDAL (string) cast)
+  ('T01', 'ELTERMINALI', 'KULLANICI', 'E'),          -- is a terminal user
   ('T01', 'ELTERMINALI', 'SIFRE', '1234'),
   ('T01', 'DEPO', 'DEPOKODU', 'DEPO1'),
   ('T01', 'KASA', 'KASAKODU', 'KASA1'),

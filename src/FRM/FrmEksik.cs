@@ -224,7 +224,7 @@ namespace EvviVia
 
                 if (soru == DialogResult.Yes)
                 {
-                    this.Close();
+                    e.Cancel = false;
                 }
                 else
                 {

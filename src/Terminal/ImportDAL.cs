@@ -208,7 +208,7 @@ namespace EvviVia.Data_Operations
                             k.Kasa = (reader["KASA"] == DBNull.Value) ? "" : DAL.UTF((string)reader["KASA"]);
                             k.Sifre = (reader["SIFRE"] == DBNull.Value) ? "" : DAL.UTF((string)reader["SIFRE"]);
                             k.StokSatisFiyatKodu = (reader["FIYATKODU"] == DBNull.Value) ? "" : DAL.UTF((string)reader["FIYATKODU"]);
-                            k.TerminalKullanicisiMi = ((string)reader["KULLANICI"] == "E") ? true : false;
+                            k.TerminalKullanicisiMi = (Convert.ToString(reader["KULLANICI"]) == "E") ? true : false;
                             k.StokAramaFilter = (reader["STOKARAMAFILTER"] == DBNull.Value) ? "" : DAL.UTF((string)reader["STOKARAMAFILTER"]);
                             k.CariAramaFilter = (reader["CARIARAMAFIlTER"] == DBNull.Value) ? "" : DAL.UTF((string)reader["CARIARAMAFILTER"]);
                             k.DefaultCariId = !string.IsNullOrEmpty(Convert.ToString(reader["DefaultCariId"]))

@@ -367,7 +367,7 @@ namespace EvviVia
                         "Kaydedilmedi?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
 
                 if (dialogResult == DialogResult.Yes)
-                    this.Close();
+                    e.Cancel = false;
                 else
                 {
                     e.Cancel = true;

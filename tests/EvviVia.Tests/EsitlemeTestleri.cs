@@ -289,6 +289,16 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             DepoTransferFisi fis = depoFisiDAL.TumGonderilmemisDepoFisleriniGetir().Single();
             fis.Kalemler = depoFisiDAL.KalemleriGetir(fis.Id).ToList();
             Assert.Contains("Depo Fişi Aktarılamadı", export.DepoFisiGonder(fis));
+            string eski = DAL.mysqlConnString;
+            DAL.mysqlConnString = "server=127.0.0.1;userid=terminal;password=terminal;port=1;database=drariza;charset=latin1;";
+            try
+            {
+                Assert.Contains("Depo Fişi Aktarılamadı", export.DepoFisiGonder(fis));
+            }
+            finally
+            {
+                DAL.mysqlConnString = eski;
+            }
 
             Assert.Empty(eksikDAL.TumGonderilmemisEksikleriGetir());
             Assert.Single(depoFisiDAL.TumGonderilmemisDepoFisleriniGetir());
@@ -304,16 +314,17 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             TestOrtam.Sql(@"INSERT INTO stoklar (Kodu, Cinsi, YeniMi, BarkodKodu, BarkodTipi, Id, Birim, Carpan, MuhasebeGrupId, MuhasebeGrupKodu)
                               VALUES ('S7YENI', 'Yeni kalem', 1, 'S7BYENI', 'S7EAN', -1, 'S7KOLI', 12, 7001, 'S7');
                             INSERT INTO stoklar (Kodu, Cinsi, YeniMi, BarkodKodu, Id, Birim, Carpan) VALUES ('S7ESKI', 'Cetvel', 1, 'S7B9', -2, 'ADET', 1);
+                            INSERT INTO stoklar (Kodu, Cinsi, YeniMi, BarkodKodu, Id, Birim, Carpan) VALUES ('S7" + new string('U', 60) + @"', 'Uzun kodlu', 1, 'S7BUZUN', -3, 'ADET', 1);
                             INSERT INTO dokumankalemleri (DokumanId, StokId, StokKodu) VALUES (1, -1, 'S7YENI'), (1, -2, 'S7ESKI');
                             INSERT INTO eksikkalemleri (DokumanId, StokId, StokKodu) VALUES (1, -1, 'S7YENI');
                             INSERT INTO depofiskalemleri (DokumanId, StokId, StokKodu) VALUES (1, -2, 'S7ESKI');");
 
-            new ExportDAL().YeniStoklariJBIdaAc();
+            Assert.ThrowsAny<Exception>(() => new ExportDAL().YeniStoklariJBIdaAc());
 
             int yeniId = Convert.ToInt32(TestOrtam.SunucuDeger("SELECT id FROM stok WHERE Kodu = 'S7YENI'"));
             Assert.Equal("S7BYENI/S7KOLI/12/S7", TestOrtam.SunucuDeger($"SELECT concat(b.BarkodKodu, '/', t.Birim, '/', t.Carpan, '/', g.GrupKodu) FROM stokbarkodlari b JOIN stokbirimtablosu t ON t.StokId = b.StokId JOIN stokmuhgrup g ON g.StokId = b.StokId WHERE b.StokId = {yeniId}"));
-            Assert.Equal(0L, TestOrtam.SqlDeger("SELECT count(*) FROM stoklar WHERE YeniMi = 1"));
-            Assert.Equal($"{yeniId},7009", TestOrtam.SqlDeger("SELECT group_concat(Id) FROM (SELECT Id FROM stoklar ORDER BY Kodu DESC)"));
+            Assert.Equal("-3", TestOrtam.SqlDeger("SELECT group_concat(Id) FROM stoklar WHERE YeniMi = 1"));
+            Assert.Equal($"{yeniId},7009", TestOrtam.SqlDeger("SELECT group_concat(Id) FROM (SELECT Id FROM stoklar WHERE YeniMi = 0 ORDER BY Kodu DESC)"));
             Assert.Equal("S7B9/Kırmızı cetvel/ADET/1", TestOrtam.SqlDeger("SELECT BarkodKodu || '/' || Cinsi || '/' || Birim || '/' || Carpan FROM stoklar WHERE Id = 7009"));
             Assert.Equal($"{yeniId},7009", TestOrtam.SqlDeger("SELECT group_concat(StokId) FROM dokumankalemleri"));
             Assert.Equal($"{yeniId}/7009", TestOrtam.SqlDeger("SELECT (SELECT StokId FROM eksikkalemleri) || '/' || (SELECT StokId FROM depofiskalemleri)"));

@@ -96,6 +96,19 @@ namespace EvviVia.Tests
             Assert.Equal("True", Program.Parameters.Single(p => p.Name == "Param_AyniKalemdeYeniSatir").Value);
         }
             [Fact]
+        public void TerminalAyariOlmayanSunucuKullanicisiTerminalKullanicisiSayilmaz()
+        {
+            TestOrtam.Sunucu("DELETE FROM rumuzlar WHERE Kodu = 'G5R'; INSERT INTO rumuzlar (UserID, Kodu, SubeKodu) VALUES ('g5kasiyer', 'G5R', 'MERKEZ');");
+            try
+            {
+                Assert.False(new Data_Operations.ImportDAL().KullanicilariAl().Single(k => k.UserID == "g5kasiyer").TerminalKullanicisiMi);
+            }
+            finally
+            {
+                TestOrtam.Sunucu("DELETE FROM rumuzlar WHERE Kodu = 'G5R'");
+            }
+        }
+            [Fact]
         public void FaturaYetkisiOlmayanFaturaSekmesiniGormez()
         {
             Program.Kullanici = new Entities.Kullanici { YeniAlisIrs = true };

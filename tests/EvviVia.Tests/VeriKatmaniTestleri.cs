@@ -22,8 +22,10 @@ namespace EvviVia.Tests
         [Fact]
         public void KaydedilenDokumanKalemleriyleGeriOkunur()
         {
+            TestOrtam.Sql("UPDATE stoklar SET serinotakibi = 1");
             DokumanRow satir = dokumanDAL.BarkoddanSatirOlustur("8690000000010", 'S', "", 0, false);
             satir.Miktar = 3;
+            satir.SeriNoListe.Add("SN1");
             var d = new Dokuman
             {
                 Tip = "SF", Tarih = "2026-12-01", EvrakNo = "", EvrakSeriNo = "", DepoKodu = "MERKEZ", SubeKodu = "MERKEZ",
@@ -39,6 +41,11 @@ namespace EvviVia.Tests
             DokumanRow kalem = dokumanDAL.KalemleriGetir(okunan.Id).Single();
             Assert.Equal("STK10", kalem.StokKodu);
             Assert.Equal(3, kalem.Miktar);
+
+            okunan.Kalemler = dokumanDAL.KalemleriGetir(okunan.Id).ToList();
+            dokumanDAL.DokumaniGuncelle(okunan);
+
+            Assert.Equal("SN1", TestOrtam.SqlDeger("SELECT group_concat(serino) FROM dokumankalemserino"));
         }
 
         [Fact]

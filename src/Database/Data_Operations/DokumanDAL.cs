@@ -92,6 +92,13 @@ namespace EvviVia.Data_Operations
                         cmd.Parameters.AddWithValue("@efatura", d.EFatura);
                         cmd.ExecuteNonQuery();
                     }
+                    cmd = new SQLiteCommand(@"DELETE FROM dokumankalemserino WHERE dokumankalemid IN (SELECT Id FROM dokumanKalemleri WHERE DokumanId = @id)", conn);
+                    using (cmd)
+                    {
+                        cmd.Transaction = trans;
+                        cmd.Parameters.AddWithValue("@id", d.Id);
+                        cmd.ExecuteNonQuery();
+                    }
                     cmd = new SQLiteCommand(@"DELETE FROM dokumanKalemleri WHERE DokumanId = @id", conn);
                     using (cmd)
                     {

@@ -288,7 +288,7 @@ namespace EvviVia
                 DialogResult dr = MessageBox.Show("Satış fişi kaydedilmedi. Çıkmak istediğinize emin misiniz?", "Kaydedilmedi?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (dr == DialogResult.Yes)
                 {
-                    Close();
+                    e.Cancel = false;
                 }
                 else
                 {

@@ -213,12 +213,12 @@ namespace EvviVia.Data_Operations
                 try
                 {
                     conn.Open();
-                    myTransaction = conn.BeginTransaction();
                     foreach (var s in ylist)
                     {
+                        myTransaction = conn.BeginTransaction();
                         YeniStokOlustur(s, myTransaction, conn);
+                        myTransaction.Commit();
                     }
-                    myTransaction.Commit();
                     return true;
                 }
                 catch
@@ -1570,7 +1570,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                 {
                     try
                     {
-                        transaction.Rollback();
+                        if (transaction != null) transaction.Rollback();
                         DAL.GonderildiIsaretle(fis, 0);
                         return "\n-Depo Fişi Aktarılamadı. \n Id : " + fis.Id + ".\n Nedeni :" + ex.Message;
                     }
