@@ -289,16 +289,7 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             DepoTransferFisi fis = depoFisiDAL.TumGonderilmemisDepoFisleriniGetir().Single();
             fis.Kalemler = depoFisiDAL.KalemleriGetir(fis.Id).ToList();
             Assert.Contains("Depo Fişi Aktarılamadı", export.DepoFisiGonder(fis));
-            string eski = DAL.mysqlConnString;
-            DAL.mysqlConnString = "server=127.0.0.1;userid=terminal;password=terminal;port=1;database=drariza;charset=latin1;";
-            try
-            {
-                Assert.Contains("Depo Fişi Aktarılamadı", export.DepoFisiGonder(fis));
-            }
-            finally
-            {
-                DAL.mysqlConnString = eski;
-            }
+            TestOrtam.SunucuKapaliyken(() => Assert.Contains("Depo Fişi Aktarılamadı", export.DepoFisiGonder(fis)));
 
             Assert.Empty(eksikDAL.TumGonderilmemisEksikleriGetir());
             Assert.Single(depoFisiDAL.TumGonderilmemisDepoFisleriniGetir());

@@ -117,17 +117,11 @@ namespace EvviVia.Tests
         [Fact]
         public void StokBakiyeSunucuyaUlasilamazsaMesajVerir()
         {
-            string eski = DAL.mysqlConnString;
-            DAL.mysqlConnString = "server=127.0.0.1;userid=terminal;password=terminal;port=1;database=drariza;charset=latin1;";
-            try
+            TestOrtam.SunucuKapaliyken(() =>
             {
                 using (var frm = BakiyeSor("8690000000010", out var mesajlar))
                     Assert.Single(mesajlar);
-            }
-            finally
-            {
-                DAL.mysqlConnString = eski;
-            }
+            });
         }
 
         // ---------------------------------------------------------------- FrmSayim

@@ -68,6 +68,21 @@ namespace EvviVia.Tests
             }
         }
 
+        /// <summary>islem'i sunucu bağlantısı kapalı bir portu gösterirken çalıştırır (sunucuya ulaşılamaz).</summary>
+        public static void SunucuKapaliyken(Action islem)
+        {
+            string eski = DAL.mysqlConnString;
+            DAL.mysqlConnString = "server=127.0.0.1;userid=terminal;password=terminal;port=1;database=drariza;charset=latin1;";
+            try
+            {
+                islem();
+            }
+            finally
+            {
+                DAL.mysqlConnString = eski;
+            }
+        }
+
         /// <summary>Yerel stoklar tablosuna bir barkod satırı ekler.</summary>
         public static void Stok(int id, string kodu, string cinsi, string barkod, double satisKdv = 20, double alisKdv = 20)
         {
