@@ -98,7 +98,7 @@ namespace EvviVia.Data_Operations
                     Entities.Kalem k = null;
                     foreach (Entities.Kalem satir in item.Kalemler)
                     {
-                        k = (Entities.Kalem)satir;
+                        k = satir;
                         using (SQLiteCommand cmd = new SQLiteCommand(@"INSERT INTO eksikkalemleri 
                     (DokumanId, StokId, Miktar, Birim, StokKodu, StokCinsi, Carpan, Barkod)
                     VALUES(@dokumanid, @stokid, @miktar, @birim, @StokKodu, @StokCinsi, @carpan, @barkod)", conn))
@@ -169,7 +169,7 @@ namespace EvviVia.Data_Operations
                     Entities.Kalem k = null;
                     foreach (Entities.Kalem satir in e.Kalemler)
                     {
-                        k = (Entities.Kalem)satir;
+                        k = satir;
                         using (SQLiteCommand cmd = new SQLiteCommand(@"INSERT INTO eksikkalemleri 
                     (StokId, StokKodu, StokCinsi, Miktar, Birim, DokumanId, Carpan, Barkod)
                     VALUES (@Stokid, @StokKodu, @StokCinsi, @Miktar, @Birim, @Dokumanid, @carpan, @barkod)", conn))
