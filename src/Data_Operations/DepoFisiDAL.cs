@@ -19,18 +19,18 @@ namespace EvviVia.Data_Operations
                     
                     //Depo Idyi Almak.
                     int CikanDepoId;
-                    using (SQLiteCommand cmdDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
+                    using (SQLiteCommand cmdCikanDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
                     {
-                        cmdDepoId.Transaction = tran;
-                        cmdDepoId.Parameters.AddWithValue("@DepoKodu", item.CikanDepoKodu);
-                        CikanDepoId = Convert.ToInt32(cmdDepoId.ExecuteScalar());
+                        cmdCikanDepoId.Transaction = tran;
+                        cmdCikanDepoId.Parameters.AddWithValue("@DepoKodu", item.CikanDepoKodu);
+                        CikanDepoId = Convert.ToInt32(cmdCikanDepoId.ExecuteScalar());
                     }
                     int GirenDepoId;
-                    using (SQLiteCommand cmdKarsiDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
+                    using (SQLiteCommand cmdGirenDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
                     {
-                        cmdKarsiDepoId.Transaction = tran;
-                        cmdKarsiDepoId.Parameters.AddWithValue("@DepoKodu", item.GirenDepoKodu);
-                        GirenDepoId = Convert.ToInt32(cmdKarsiDepoId.ExecuteScalar());
+                        cmdGirenDepoId.Transaction = tran;
+                        cmdGirenDepoId.Parameters.AddWithValue("@DepoKodu", item.GirenDepoKodu);
+                        GirenDepoId = Convert.ToInt32(cmdGirenDepoId.ExecuteScalar());
                     }
 
 
@@ -117,19 +117,19 @@ namespace EvviVia.Data_Operations
 
                     //Depoların Id Sini Almak.
                     int KarsiDepoId;
-                    using (SQLiteCommand cmdDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
+                    using (SQLiteCommand cmdCikanDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
                     {
-                        cmdDepoId.Transaction = tran;
-                        cmdDepoId.Parameters.AddWithValue("@DepoKodu", d.CikanDepoKodu);
-                        KarsiDepoId = Convert.ToInt32(cmdDepoId.ExecuteScalar());
+                        cmdCikanDepoId.Transaction = tran;
+                        cmdCikanDepoId.Parameters.AddWithValue("@DepoKodu", d.CikanDepoKodu);
+                        KarsiDepoId = Convert.ToInt32(cmdCikanDepoId.ExecuteScalar());
                     }
 
                     int DepoId;
-                    using (SQLiteCommand cmdKarsiDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
+                    using (SQLiteCommand cmdGirenDepoId = new SQLiteCommand("SELECT Id from depolar WHERE DepoKodu = @DepoKodu", cn))
                     {
-                        cmdKarsiDepoId.Transaction = tran;
-                        cmdKarsiDepoId.Parameters.AddWithValue("@DepoKodu", d.GirenDepoKodu);
-                        DepoId = Convert.ToInt32(cmdKarsiDepoId.ExecuteScalar());
+                        cmdGirenDepoId.Transaction = tran;
+                        cmdGirenDepoId.Parameters.AddWithValue("@DepoKodu", d.GirenDepoKodu);
+                        DepoId = Convert.ToInt32(cmdGirenDepoId.ExecuteScalar());
                     }
 
 
