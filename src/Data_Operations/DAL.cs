@@ -232,11 +232,11 @@ namespace EvviVia.Data_Operations
                 {
                     Dictionary<string, string> dict = new Dictionary<string, string>();
                     conn.Open();
-                    using (SQLiteCommand s = new SQLiteCommand(
+                    using (SQLiteCommand cmd = new SQLiteCommand(
                         @"SELECT 
                    Kdv1, Kdv2, Kdv3, Kdv4, Kdv5, DovizKodu, KdvDahil, DovizKuru, UrunBazliVade from tanimlar; ", conn))
                     {
-                        SQLiteDataReader dr = s.ExecuteReader();
+                        SQLiteDataReader dr = cmd.ExecuteReader();
                         while (dr.Read())
                         {
                             dict.Add("Kdv1", dr.GetDouble(0).ToString());
