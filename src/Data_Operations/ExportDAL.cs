@@ -1327,7 +1327,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
         public string EksikGonder(Eksik eksik)
         {
             MySqlTransaction transaction = null;
-            int satisFisid = 0;
+            int eksikId = 0;
 
             using (var conn = new MySqlConnection(DAL.mysqlConnString))
             {
@@ -1349,12 +1349,12 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                             new MySqlParameter("@Rumuz", DAL.Latin1(Program.Kullanici.Kodu)),
 
                         });
-                        satisFisid = Convert.ToInt32(myCommand.ExecuteScalar());
+                        eksikId = Convert.ToInt32(myCommand.ExecuteScalar());
                     }
 
                     foreach (var d in eksik.Kalemler)
                     {
-                        EksikKalemiKaydet(d, eksik, satisFisid, transaction, conn);
+                        EksikKalemiKaydet(d, eksik, eksikId, transaction, conn);
                     }
 
                     DAL.GonderildiIsaretle(eksik, 1);
@@ -1496,7 +1496,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
         public string DepoFisiGonder(DepoTransferFisi fis)
         {
             MySqlTransaction transaction = null;
-            int satisFisid = 0;
+            int fisId = 0;
             using (var conn = new MySqlConnection(DAL.mysqlConnString))
             {
                 try
@@ -1532,7 +1532,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                 new MySqlParameter("@AmbarCikisFisNo",DAL.Latin1(fis.AmbarCikisNo)),
                 new MySqlParameter("@TeslimAlanRumuz",DAL.Latin1(fis.TeslimAlan))});
 
-                        satisFisid = Convert.ToInt32(myCommand.ExecuteScalar());
+                        fisId = Convert.ToInt32(myCommand.ExecuteScalar());
                     }
                     finally
                     {
@@ -1545,14 +1545,14 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                         if (d.Miktar == 0)
                             continue;// 0 Miktarlı kalemler eksiksiz aktarımda sıkıntı yaratıyor.
 
-                        FisKalemiKaydet(d, fis, satisFisid, transaction, conn);
+                        FisKalemiKaydet(d, fis, fisId, transaction, conn);
                     }
 
                     myCommand = new MySqlCommand("CALL DEPOFISAFTERPOST(@FisId,1,'')", conn);
                     try
                     {
                         myCommand.Transaction = transaction;
-                        myCommand.Parameters.AddWithValue("@FisId", satisFisid);
+                        myCommand.Parameters.AddWithValue("@FisId", fisId);
                         myCommand.ExecuteNonQuery();
                     }
                     finally
