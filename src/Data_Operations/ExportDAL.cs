@@ -1156,7 +1156,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
 
         public bool EvrakNoKullaniciBazindaMi()
         {
-            bool kullanıcıBazinda = false;
+            bool kullaniciBazinda = false;
             using (var conn = new MySqlConnection(DAL.mysqlConnString))
             {
                 try
@@ -1170,15 +1170,15 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                         MySqlDataReader rdr = myCommand.ExecuteReader();
                         while (rdr.Read())
                         {
-                            kullanıcıBazinda = rdr.GetString(0) == "E" ? true : false;
+                            kullaniciBazinda = rdr.GetString(0) == "E" ? true : false;
                         }
                         rdr.Close();
                     }
-                    return kullanıcıBazinda;
+                    return kullaniciBazinda;
                 }
                 catch (Exception)
                 {
-                    return kullanıcıBazinda;
+                    return kullaniciBazinda;
                 }
                 finally
                 {
