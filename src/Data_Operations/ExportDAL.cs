@@ -1042,7 +1042,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
         public void IrsaliyeKalemiKaydet(DokumanRow kalem, Dokuman d, int irsaliyeId, string tip,
             MySqlTransaction tr, MySqlConnection conn)
         {
-            int stokHareketId = 0;
+            int irsaliyeKalemId = 0;
             using (
                 MySqlCommand myCommand =
                     new MySqlCommand(
@@ -1126,7 +1126,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                     myCommand.Parameters.AddWithValue("@CikanMiktar", 0);
                     myCommand.Parameters.AddWithValue("@GirenMiktar", kalem.Miktar * kalem.Carpan);
                 }
-                stokHareketId = Convert.ToInt32(myCommand.ExecuteScalar());
+                irsaliyeKalemId = Convert.ToInt32(myCommand.ExecuteScalar());
             }
 
             if (kalem.SeriNoTakibi)
@@ -1144,7 +1144,7 @@ carientegreedildi,stokentegreedildi,kasaentegreedildi) VALUES
                         myCommand.Parameters.AddRange(new[]
                                                           {
                                                               new MySqlParameter("@stokid",kalem.StokId),
-                                                              new MySqlParameter("@irsaliyekalemid",stokHareketId),
+                                                              new MySqlParameter("@irsaliyekalemid",irsaliyeKalemId),
                                                               new MySqlParameter("@serino",DAL.Latin1(seri)),
                                                               new MySqlParameter("@tip",d.Tip[0].ToString())
                                                           });
