@@ -18,12 +18,12 @@ namespace EvviVia
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    lp += value;
+                    dokumankalemserinoRowChangedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    lp -= value;
+                    dokumankalemserinoRowChangedHandler -= value;
                 }
             }
 
@@ -32,12 +32,12 @@ namespace EvviVia
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    lq += value;
+                    dokumankalemserinoRowDeletingHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    lq -= value;
+                    dokumankalemserinoRowDeletingHandler -= value;
                 }
             }
 
@@ -46,12 +46,12 @@ namespace EvviVia
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    lr += value;
+                    dokumankalemserinoRowDeletedHandler += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    lr -= value;
+                    dokumankalemserinoRowDeletedHandler -= value;
                 }
             }
 
@@ -146,9 +146,9 @@ namespace EvviVia
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if ((this.lp != null))
+                if ((this.dokumankalemserinoRowChangedHandler != null))
                 {
-                    this.lp(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
+                    this.dokumankalemserinoRowChangedHandler(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -156,9 +156,9 @@ namespace EvviVia
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((this.lo != null))
+                if ((this.dokumankalemserinoRowChangingHandler != null))
                 {
-                    this.lo(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
+                    this.dokumankalemserinoRowChangingHandler(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -166,9 +166,9 @@ namespace EvviVia
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((this.lr != null))
+                if ((this.dokumankalemserinoRowDeletedHandler != null))
                 {
-                    this.lr(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
+                    this.dokumankalemserinoRowDeletedHandler(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -176,9 +176,9 @@ namespace EvviVia
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((this.lq != null))
+                if ((this.dokumankalemserinoRowDeletingHandler != null))
                 {
-                    this.lq(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
+                    this.dokumankalemserinoRowDeletingHandler(this, new dokumankalemserinoRowChangeEvent(((dokumankalemserinoRow)(e.Row)), e.Action));
                 }
             }
 

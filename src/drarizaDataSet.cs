@@ -567,13 +567,13 @@ namespace EvviVia {
             
             private global::System.Data.DataColumn columnserino;
             
-            private dokumankalemserinoRowChangeEventHandler lo;
+            private dokumankalemserinoRowChangeEventHandler dokumankalemserinoRowChangingHandler;
             
-            private dokumankalemserinoRowChangeEventHandler lp;
+            private dokumankalemserinoRowChangeEventHandler dokumankalemserinoRowChangedHandler;
             
-            private dokumankalemserinoRowChangeEventHandler lq;
+            private dokumankalemserinoRowChangeEventHandler dokumankalemserinoRowDeletingHandler;
             
-            private dokumankalemserinoRowChangeEventHandler lr;
+            private dokumankalemserinoRowChangeEventHandler dokumankalemserinoRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public dokumankalemserinoDataTable() {
@@ -607,11 +607,11 @@ namespace EvviVia {
             public event dokumankalemserinoRowChangeEventHandler dokumankalemserinoRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lo += value;
+                    this.dokumankalemserinoRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lo -= value;
+                    this.dokumankalemserinoRowChangingHandler -= value;
                 }
             }
         }
