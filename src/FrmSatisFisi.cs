@@ -256,7 +256,7 @@ namespace EvviVia
             }
         }
 
-        private void FrmFlexi_Load(object sender, EventArgs e)
+        private void FrmSatisFisi_Load(object sender, EventArgs e)
         {
             cmb_Doviz.DataSource = Data_Operations.DAL.DovizListesi().Select(m => m.DovizKodu).ToList();
             cmb_DovizToplam.DataSource = Data_Operations.DAL.DovizListesi().Select(m => m.DovizKodu).ToList();
@@ -281,7 +281,7 @@ namespace EvviVia
             this.Refresh();
         }
 
-        private void FrmFlexi_Closing(object sender, CancelEventArgs e)
+        private void FrmSatisFisi_Closing(object sender, CancelEventArgs e)
         {
             if (!Kaydedildi && !closeOverride)
             {
@@ -1786,8 +1786,8 @@ namespace EvviVia
             this.Name = "FrmSatisFisi";
             this.Text = "Satış Fişi Girişi";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmFlexi_Load);
-            this.Closing += new System.ComponentModel.CancelEventHandler(this.FrmFlexi_Closing);
+            this.Load += new System.EventHandler(this.FrmSatisFisi_Load);
+            this.Closing += new System.ComponentModel.CancelEventHandler(this.FrmSatisFisi_Closing);
             this.tabFlexi.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
