@@ -909,8 +909,7 @@ namespace EvviVia
 
         private List<Doviz> DokumanDovizListesi()
         {
-            List<TextBox> list = panel_DovizKur.Controls.OfType<TextBox>().ToList();
-            return list.Select(m => new Doviz
+            return panel_DovizKur.Controls.OfType<TextBox>().Select(m => new Doviz
                                     {
                                         DovizKodu = ((Doviz)m.Tag).DovizKodu,
                                         Kur = Convert.ToDecimal(m.Text) 
