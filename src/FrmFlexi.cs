@@ -544,12 +544,12 @@ namespace EvviVia
         {
             try
             {
-                var dok = _dovizler.FirstOrDefault(m => m.DovizKodu == (string)cmb_DovizToplam.SelectedItem);
-                if (dok == null)
+                var seciliDoviz = _dovizler.FirstOrDefault(m => m.DovizKodu == (string)cmb_DovizToplam.SelectedItem);
+                if (seciliDoviz == null)
                     throw new Exception("Seçilen döviz koduna ait kur bilgisi bulunamadı.");
 
-                lbl_AraToplamDoviz.Text = (Convert.ToDecimal(KalemListesi.Sum(m => m.AraTop * m.Kur)) / dok.Kur).ToString("F2") + " " + dok.DovizKodu;
-                lbl_GenelToplamDoviz.Text = (Convert.ToDecimal(KalemListesi.Sum(m => m.GenelToplam * m.Kur)) / dok.Kur).ToString("F2") + " " + dok.DovizKodu;
+                lbl_AraToplamDoviz.Text = (Convert.ToDecimal(KalemListesi.Sum(m => m.AraTop * m.Kur)) / seciliDoviz.Kur).ToString("F2") + " " + seciliDoviz.DovizKodu;
+                lbl_GenelToplamDoviz.Text = (Convert.ToDecimal(KalemListesi.Sum(m => m.GenelToplam * m.Kur)) / seciliDoviz.Kur).ToString("F2") + " " + seciliDoviz.DovizKodu;
             }
             catch (Exception ex)
             {
@@ -567,10 +567,10 @@ namespace EvviVia
         {
             try
             {
-                var dok = DokumanDovizListesi();
-                DAL.DovizListesiGuncelle(dok);
+                var kurlar = DokumanDovizListesi();
+                DAL.DovizListesiGuncelle(kurlar);
                 _dovizler.Clear();
-                _dovizler.AddRange(dok);
+                _dovizler.AddRange(kurlar);
 
                 foreach (var kalem in KalemListesi)
                 {

@@ -887,10 +887,10 @@ namespace EvviVia
         {
             try
             {
-                var dok = DokumanDovizListesi();
-                Data_Operations.DAL.DovizListesiGuncelle(dok);
+                var kurlar = DokumanDovizListesi();
+                Data_Operations.DAL.DovizListesiGuncelle(kurlar);
                 this._dovizler.Clear();
-                this._dovizler.AddRange(dok);
+                this._dovizler.AddRange(kurlar);
 
                 foreach (var kalem in KalemListesi)
                 {
@@ -935,15 +935,15 @@ namespace EvviVia
                     toplamGenelToplam += Convert.ToDecimal(KalemListesi.Where(m => m.DovizKodu == doviz).Sum(m => m.GenelToplam * m.Kur));
                 }
 
-                var dok = _dovizler.FirstOrDefault(m => m.DovizKodu == secili);
+                var seciliDoviz = _dovizler.FirstOrDefault(m => m.DovizKodu == secili);
 
-                if (dok == null)
+                if (seciliDoviz == null)
                 {
                     throw new Exception("Seçilen döviz koduna ait kur bilgisi bulunamadı.");
                 }
 
-                lbl_AraToplamDoviz.Text = (toplamAraToplam / dok.Kur).ToString("F2") + " " + dok.DovizKodu;
-                lbl_GenelToplamDoviz.Text = (toplamGenelToplam / dok.Kur).ToString("F2") + " " + dok.DovizKodu;
+                lbl_AraToplamDoviz.Text = (toplamAraToplam / seciliDoviz.Kur).ToString("F2") + " " + seciliDoviz.DovizKodu;
+                lbl_GenelToplamDoviz.Text = (toplamGenelToplam / seciliDoviz.Kur).ToString("F2") + " " + seciliDoviz.DovizKodu;
             }
             catch (Exception ex)
             {
