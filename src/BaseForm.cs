@@ -130,8 +130,7 @@ namespace EvviVia
 
 		public void ThreadStart(Action target)
 		{
-			ThreadStart eventSend = new ThreadStart(target);
-			workerThread = new Thread(eventSend);
+			workerThread = new Thread(new ThreadStart(target));
 			workerThread.Start();
 			workerThread.IsBackground = true;
 		}
