@@ -30,12 +30,12 @@ namespace EvviVia
 			return bool.Parse(Program.Parameters.FirstOrDefault(m => m.Name == paramName).Value);
 		}
 
-		public void HandleSize(Form x)
+		public void HandleSize(Form form)
 		{
-			x.Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-			x.Height = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
-			x.StartPosition = FormStartPosition.Manual;
-			x.Location = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Location;
+			form.Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
+			form.Height = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
+			form.StartPosition = FormStartPosition.Manual;
+			form.Location = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Location;
 		}
 
 		// Mono'nun salt okunur DataGrid'i bağlıyken değişen listede satırlarını yenilemeden konuma geçer (çöker ya da satırı göstermez);
@@ -111,7 +111,7 @@ namespace EvviVia
 				Enabled = true
 			};
 
-			timer.Tick += (c, d) =>
+			timer.Tick += (sender, e) =>
 			{
 				try
 				{
