@@ -36,9 +36,8 @@ namespace EvviVia
 						saveFileDialog1.FileName = saveFileDialog1.FileName + ".csv";
 
 					var fs = File.Create(saveFileDialog1.FileName);
-					var text = new UTF8Encoding(false);
 
-					var sw = new StreamWriter(fs, text);
+					var sw = new StreamWriter(fs, new UTF8Encoding(false));
 
 					using (var frm = new FrmSayim(sw, "yenisayim", saveFileDialog1.FileName))
 					{
