@@ -29,8 +29,8 @@ namespace EvviVia
                     try
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        string barkodsnew = txtBarkod.Text;
-                        if (barkodsnew.StartsWith("27", StringComparison.Ordinal) || barkodsnew.StartsWith("28", StringComparison.Ordinal) || barkodsnew.StartsWith("29", StringComparison.Ordinal)) { barkodsnew = barkodsnew.Substring(2, 5); }
+                        string barkod = txtBarkod.Text;
+                        if (barkod.StartsWith("27", StringComparison.Ordinal) || barkod.StartsWith("28", StringComparison.Ordinal) || barkod.StartsWith("29", StringComparison.Ordinal)) { barkod = barkod.Substring(2, 5); }
                         using (SQLiteDataAdapter dataAdapterFiyat = new SQLiteDataAdapter("SELECT " +
                         "fiyatlar.FiyatCinsi, fiyatlar.AlisSatis, fiyatlar.Aciklama, " +
                         "fiyatlar.Fiyat, fiyatlar.DovizKodu, fiyatlar.Tarih, fiyatlar.Birim, " +
@@ -39,7 +39,7 @@ namespace EvviVia
                         "stoklar ON stoklar.Id = fiyatlar.StokId " +
                         "WHERE (stoklar.BarkodKodu = @barkodkodu) ORDER BY fiyatlar.FiyatCinsi;", Data_Operations.DAL.sqlConnString))
                         {
-                            dataAdapterFiyat.SelectCommand.Parameters.AddWithValue("@barkodkodu", barkodsnew);
+                            dataAdapterFiyat.SelectCommand.Parameters.AddWithValue("@barkodkodu", barkod);
                             using (SQLiteCommandBuilder cmdBuildtemp = new SQLiteCommandBuilder(dataAdapterFiyat))
                             {
                                 System.Data.DataSet dsFiyat = new System.Data.DataSet();
