@@ -5,8 +5,8 @@ namespace EvviVia {
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
-    ///The pieces that the other drarizaDataSet*.Designer.cs files reference but do not declare:
-    ///the DataSet's own members, the missing DataTable/Row classes and the row change events.
+    ///This file holds the DataSet's own members, the row change events and the DataTable/Row classes
+    ///that the drarizaDataSet.*.Designer.cs files do not hold.
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class drarizaDataSet : global::System.Data.DataSet {
