@@ -30,7 +30,7 @@ namespace EvviVia
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         string barkod = txtBarkod.Text;
-                        if (barkod.StartsWith("27", StringComparison.Ordinal) || barkod.StartsWith("28", StringComparison.Ordinal) || barkod.StartsWith("29", StringComparison.Ordinal)) { barkod = barkod.Substring(2, 5); }
+                        if (barkod.Length >= 12 && (barkod.StartsWith("27", StringComparison.Ordinal) || barkod.StartsWith("28", StringComparison.Ordinal) || barkod.StartsWith("29", StringComparison.Ordinal))) { barkod = barkod.Substring(2, 5); }
                         using (SQLiteDataAdapter dataAdapterFiyat = new SQLiteDataAdapter("SELECT " +
                         "fiyatlar.FiyatCinsi, fiyatlar.AlisSatis, fiyatlar.Aciklama, " +
                         "fiyatlar.Fiyat, fiyatlar.DovizKodu, fiyatlar.Tarih, fiyatlar.Birim, " +

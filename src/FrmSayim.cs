@@ -94,7 +94,7 @@ namespace EvviVia
                     else
                     {
                         double miktar;
-                        if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
+                        if (barkod.Length >= 12 && (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29")))
                             miktar = Convert.ToDouble(barkod.Substring(7, 5)) / 1000;
                         else
                             miktar = double.Parse(txtMiktar.Text);

@@ -90,7 +90,7 @@ namespace EvviVia
                         BakiyeTablosu.Clear();
                         FiyatTablosu.Clear();
                         string barkod = txtBarkod.Text;
-                        if (barkod.StartsWith("27", StringComparison.Ordinal) || barkod.StartsWith("28", StringComparison.Ordinal) || barkod.StartsWith("29", StringComparison.Ordinal)) { barkod = barkod.Substring(2, 5); }
+                        if (barkod.Length >= 12 && (barkod.StartsWith("27", StringComparison.Ordinal) || barkod.StartsWith("28", StringComparison.Ordinal) || barkod.StartsWith("29", StringComparison.Ordinal))) { barkod = barkod.Substring(2, 5); }
 
                         Stok stok = DAL.StokGetirBarkodla(barkod);
                         if (stok == null)

@@ -40,7 +40,7 @@ namespace EvviVia.Data_Operations
         }
         public static StringString BarkoddanStokBilgisiGetir(string barkod)
         {
-            if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
+            if (barkod.Length >= 12 && (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29")))
             {
                 barkod = barkod.Substring(2, 5);
             }
@@ -90,7 +90,7 @@ namespace EvviVia.Data_Operations
                 string password = list.Item(2).Attributes["value"].Value;
                 string port = list.Item(3).Attributes["value"].Value;
                 string database = list.Item(4).Attributes["value"].Value;
-                if (string.IsNullOrEmpty(server) || string.IsNullOrEmpty(password) || string.IsNullOrEmpty(database) || string.IsNullOrEmpty(password))
+                if (string.IsNullOrEmpty(server) || string.IsNullOrEmpty(password) || string.IsNullOrEmpty(database) || string.IsNullOrEmpty(username))
                 {
                     throw new Exception("Bağlantı ayarlarınız eksik. Lütfen yönetim panelinden ayarlarınızı kontrol edin.");
                 }
@@ -588,7 +588,7 @@ INSERT INTO terminaletiketyazdirma SET stokid = @stokid, kullanici = @kullanici"
                 try
                 {
                     conn.Open();
-                    if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
+                    if (barkod.Length >= 12 && (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29")))
                     {
                         using (SQLiteCommand cmd = new SQLiteCommand(@"
                 select Id, Cinsi,Kodu from stoklar

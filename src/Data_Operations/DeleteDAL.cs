@@ -464,7 +464,7 @@ PRAGMA foreign_keys = on;
                 }
                 catch (Exception)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     throw;
                 }
                 finally
@@ -564,7 +564,7 @@ PRAGMA foreign_keys = on;
                 }
                 catch (Exception)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     throw;
                 }
                 finally

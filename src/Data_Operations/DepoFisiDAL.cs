@@ -92,7 +92,7 @@ namespace EvviVia.Data_Operations
                 }
                 catch (Exception ex)
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     throw new Exception("Hata Kodu - 010 : Depo Fişi Güncellenemedi!", ex);
                 }
                 finally
@@ -187,7 +187,7 @@ namespace EvviVia.Data_Operations
                 }
                 catch (Exception ex)
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     throw new Exception("Hata Kodu - 012 : Depo Transfer Fişi Kaydedilemedi!", ex);
                 }
                 finally
@@ -225,7 +225,7 @@ namespace EvviVia.Data_Operations
                 }
                 catch (Exception ex)
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     throw new Exception("Hata Kodu - 009 : Depo Fişi Silinemedi!", ex);
                 }
                 finally
@@ -333,7 +333,7 @@ namespace EvviVia.Data_Operations
             Kalem kln = null;
             double gelenmiktar = 0;// Terazi Barkodları İçin
             //Terazi Barkodu Okutuldumu Else isminm miktarı 1 olsun sadece
-            if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
+            if (barkod.Length >= 12 && (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29")))
             {
                 gelenmiktar = Convert.ToDouble(barkod.Substring(7, 5)) / 1000;
                 barkod = barkod.Substring(2, 5);

@@ -677,9 +677,9 @@ namespace EvviVia.Data_Operations
             DokumanRow row = null;
             double miktar = 0;
             bool kdvDahil = false;
-            if (barkod.StartsWith("27", StringComparison.CurrentCulture)
+            if (barkod.Length >= 12 && (barkod.StartsWith("27", StringComparison.CurrentCulture)
                 || barkod.StartsWith("28", StringComparison.CurrentCulture)
-                || barkod.StartsWith("29", StringComparison.CurrentCulture))
+                || barkod.StartsWith("29", StringComparison.CurrentCulture)))
             {
                 miktar = (Convert.ToDouble(barkod.Substring(7, 5)) / 1000);
                 barkod = barkod.Substring(2, 5);

@@ -13,7 +13,7 @@ namespace EvviVia.Data_Operations
             //Barkod kontrol
             Entities.Kalem kalem = null;
             double miktar = 0;
-            if (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29"))
+            if (barkod.Length >= 12 && (barkod.StartsWith("27") || barkod.StartsWith("28") || barkod.StartsWith("29")))
             {
                 miktar = Convert.ToDouble(barkod.Substring(7, 5)) / 1000;
                 barkod = barkod.Substring(2, 5);
@@ -123,7 +123,7 @@ namespace EvviVia.Data_Operations
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     throw new Exception("Hata Kodu - 024 : Eksik Güncellenemedi!", ex);
                 }
                 finally
@@ -191,7 +191,7 @@ namespace EvviVia.Data_Operations
                 }
                 catch (Exception ex)
                 {
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     throw new Exception("Hata Kodu - 023 : Eksik Kaydedilemedi!", ex);
                 }
                 finally
@@ -321,7 +321,7 @@ namespace EvviVia.Data_Operations
                 catch (Exception ex)
                 {
 
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     throw new Exception("Hata Kodu - 029 : Eksik Silinemedi!", ex);
                 }
                 finally

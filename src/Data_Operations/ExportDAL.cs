@@ -142,10 +142,10 @@ namespace EvviVia.Data_Operations
                     }
                     t.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    t.Rollback();
-                    throw new Exception("Hata Kodu - 042 : Stok Durumu (Yeni) Güncellenemedi!");
+                    if (t != null) t.Rollback();
+                    throw new Exception("Hata Kodu - 042 : Stok Durumu (Yeni) Güncellenemedi!", ex);
                 }
                 finally
                 {

@@ -1360,15 +1360,15 @@ WHERE dovizler.aktif group by dovizkodu
                 try
                 {
                     con.Open();
-                    foreach (var tip in tipler.Values)
+                    foreach (var tip in tipler)
                     {
                         using (SQLiteCommand cmd = new SQLiteCommand(
                     @"INSERT INTO barkodtipleri 
                     (Id, Tip) VALUES
                     (@id, @tip)", con))
                         {
-                            cmd.AddParameter("@id", tipler.FirstOrDefault(x => x.Value == tip).Key);
-                            cmd.AddParameter("@tip", tip);
+                            cmd.AddParameter("@id", tip.Key);
+                            cmd.AddParameter("@tip", tip.Value);
                             cmd.ExecuteNonQuery();
                         }
                     }

@@ -68,7 +68,7 @@ INSERT INTO stokmuhgruptanimi (id, aciklama, kod, alis, satis, alisiade, satisia
 INSERT INTO subeler (Id, SubeKodu) VALUES (7001, 'S7ŞUBE');
 INSERT INTO depolar (Id, DepoKodu, SubeKodu) VALUES (7001, 'S7DEPO1', 'S7ŞUBE'), (7002, 'S7MAĞAZA', 'S7ŞUBE');
 INSERT INTO stokbirimler (Id, Birim, Carpan) VALUES (7001, 'S7KOLI', 12);
-INSERT INTO barkodtipleri (Id, BarkodTipi) VALUES (7001, 'S7EAN');
+INSERT INTO barkodtipleri (Id, BarkodTipi) VALUES (7001, 'S7EAN'), (7002, 'S7EAN');
 INSERT INTO stok (id, Kodu, Cinsi, Kdv, AlisKdv, Iskonto, Birim, Carpan, UpdateTime) VALUES
   (7001, 'S7STK1', 'Kurşun kalem', 20, 20, 0, 'ADET', 1, '2026-11-01 10:00:00'),
   (7002, 'S7STK2', 'Silgi', 10, 10, 5, 'ADET', 1, '2026-11-01 10:00:00'),
@@ -127,7 +127,7 @@ INSERT INTO kurlar (dovizkodu, tarih, merkezbankasisatis) VALUES ('S7USD', '2026
             Assert.Equal("S7ŞUBE", TestOrtam.SqlDeger("SELECT Kodu FROM subeler WHERE Id = 7001"));
             Assert.Equal("S7KOLI", TestOrtam.SqlDeger("SELECT Miktar FROM birimler WHERE Id = 7001"));
             Assert.Equal(new List<string> { "S7DEPO1", "S7MAĞAZA" }, DAL.DepoGetirBySubeKodu("S7ŞUBE", true));
-            Assert.Equal("S7EAN", TestOrtam.SqlDeger("SELECT Tip FROM barkodtipleri WHERE Id = 7001"));
+            Assert.Equal("7001,7002", TestOrtam.SqlDeger("SELECT group_concat(Id) FROM barkodtipleri WHERE Tip = 'S7EAN'"));
             Assert.Equal(4L, TestOrtam.SqlDeger("SELECT count(*) FROM stoklar"));
             Assert.Equal(35m, TestOrtam.SqlDeger("SELECT kur FROM doviz WHERE dovizkodu = 'S7USD'"));
             Assert.Equal(new[] { "S7C1", "S7C2" }, DAL.CariAra("S7", true).Select(c => c.HesapKodu).OrderBy(k => k));

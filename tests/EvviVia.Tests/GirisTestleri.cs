@@ -62,6 +62,27 @@ namespace EvviVia.Tests
             File.Delete(dosya);
             Assert.True(Program.DemoMu(dosya));
         }
+
+        [Fact]
+        public void BaglantiAyarindaKullaniciAdiYoksaAyarEksikDenir()
+        {
+            string yol = Path.Combine(Path.GetDirectoryName(typeof(FrmGiris).Assembly.Location), "jbibaglanti.xml");
+            byte[] ayar = File.ReadAllBytes(yol);
+            string baglanti = "";
+            System.Collections.Generic.List<string> mesajlar;
+            try
+            {
+                File.WriteAllText(yol, File.ReadAllText(yol).Replace("<username value=\"terminal\"/>", "<username value=\"\"/>"));
+                mesajlar = MesajKutusu.Yakala(() => baglanti = Data_Operations.DAL.MySqlGetConnStringFromXml());
+            }
+            finally
+            {
+                File.WriteAllBytes(yol, ayar);
+            }
+
+            Assert.Equal(new[] { "Bağlantı ayarlarınız eksik. Lütfen yönetim panelinden ayarlarınızı kontrol edin." }, mesajlar);
+            Assert.Null(baglanti);
+        }
             [Fact]
         public void IlkKurulumdaSunucudanGuncellenipGirisYapilir()
         {

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
 using System.Linq;
 using EvviVia.Data_Operations;
 using EvviVia.Entities;
@@ -63,6 +65,29 @@ namespace EvviVia.Tests
 
             Assert.Equal("STK10", stok.String1);
             Assert.Equal("Kalem", stok.String2);
+        }
+
+        [Fact]
+        public void TeraziOnekiyleBaslayanKisaBarkodStokBarkoduOlarakAranir()
+        {
+            TestOrtam.Stok(28, "STK28", "Kola", "2855");
+
+            Assert.Equal("STK28", dokumanDAL.BarkoddanSatirOlustur("2855", 'S', "", 0, false).StokKodu);
+            Assert.Equal("STK28", new EksikDAL().BarkoddanSatirOlustur("2855", 'A').StokKodu);
+            Assert.Equal("STK28", new DepoFisiDAL().BarkoddanSatirOlustur("2855", 'A').StokKodu);
+            Assert.Equal("STK28", DAL.SayimBarkodKontrol("2855").String1);
+        }
+
+        [Fact]
+        public void YerelVeritabaniAcilamayincaAsilHataKaybolmaz()
+        {
+            DAL.sqlConnString = "Data Source=" + Path.Combine(Path.GetTempPath(), "evvivia-" + Guid.NewGuid().ToString("N"), "terminal.db") + ";Version=3;";
+
+            Exception eksik = Assert.Throws<Exception>(() => new EksikDAL().EksikGuncelle(new Eksik()));
+            Assert.Equal("Hata Kodu - 024 : Eksik Güncellenemedi!", eksik.Message);
+            Assert.IsType<SQLiteException>(eksik.InnerException);
+            Assert.Throws<SQLiteException>(() => new DeleteDAL().DokumanTabloSil());
+            Assert.IsType<SQLiteException>(Assert.Throws<Exception>(() => new ExportDAL().YeniStoguLocaldeGuncelle(1, new Stok())).InnerException);
         }
             [Fact]
         public void SunucudanAlinanKdvDahilFiyatKdvDahilSayilir()
