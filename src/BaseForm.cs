@@ -131,8 +131,8 @@ namespace EvviVia
 		public void ThreadStart(Action target)
 		{
 			workerThread = new Thread(new ThreadStart(target));
-			workerThread.Start();
 			workerThread.IsBackground = true;
+			workerThread.Start();
 		}
 
 		public string DokumanTipiDonustur(string tip, bool fromShortToLong)

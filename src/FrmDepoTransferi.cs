@@ -270,8 +270,15 @@ namespace EvviVia
             }
             else
             {
-                SelectedKalem.Miktar = double.Parse(txtMiktar.Text);
-                StandardMode();
+                try
+                {
+                    SelectedKalem.Miktar = double.Parse(txtMiktar.Text);
+                    StandardMode();
+                }
+                catch (Exception ex)
+                {
+                    HandleException(ex);
+                }
             }
         }
 

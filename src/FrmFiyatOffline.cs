@@ -109,7 +109,7 @@ namespace EvviVia
                                 HeaderText = "Cinsi",
                                 Width = -1
                             });
-                            ts.MappingName = "map";
+                            ts.MappingName = ((System.Data.DataTable)gridFiyat.DataSource).TableName;
                             gridFiyat.TableStyles.Clear();
                             gridFiyat.TableStyles.Add(ts);
                             textBox1.Text = gridFiyat[0, 8].ToString();// Cinsi kolonu

@@ -521,6 +521,11 @@ namespace EvviVia
             if (tabFlexi.SelectedTab != tab_Toplam)
                 return;
 
+            foreach (Control eski in panel_Toplam.Controls.Cast<Control>().ToList())
+            {
+                if (eski.Font != panel_Toplam.Font) eski.Font.Dispose();
+                eski.Dispose();
+            }
             panel_Toplam.Controls.Clear();
             var satirDovizleri = KalemListesi.Select(m => m.DovizKodu).Distinct().ToList();
             string[] basliklar = { "Tutar", "İsk. Tutar", "Ara Toplam", "Toplam Kdv", "Genel Toplam" };
@@ -592,8 +597,10 @@ namespace EvviVia
             try
             {
                 NumberFormatInfo provider = new NumberFormatInfo { NumberDecimalSeparator = "." };
-                WebResponse response = WebRequest.Create("http://www.tcmb.gov.tr/kurlar/today.xml").GetResponse();
-                XDocument doc = XDocument.Parse(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                XDocument doc;
+                using (WebResponse response = WebRequest.Create("http://www.tcmb.gov.tr/kurlar/today.xml").GetResponse())
+                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
+                    doc = XDocument.Parse(sr.ReadToEnd());
 
                 foreach (var doviz in _dovizler)
                 {

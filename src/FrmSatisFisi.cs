@@ -623,6 +623,11 @@ namespace EvviVia
 
             if (tabFlexi.SelectedIndex == tabFlexi.TabPages.IndexOf(tab_Toplam))
             {
+                foreach (Control eski in panel_Toplam.Controls.Cast<Control>().ToList())
+                {
+                    if (eski.Font != panel_Toplam.Font) eski.Font.Dispose();
+                    eski.Dispose();
+                }
                 panel_Toplam.Controls.Clear();
 
                 var satirDovizleri = KalemListesi.GroupBy(m => m.DovizKodu).ToList().Select(m => m.Key).ToList();
@@ -967,9 +972,10 @@ namespace EvviVia
                 };
 
                 WebRequest request = WebRequest.Create("http://www.tcmb.gov.tr/kurlar/today.xml");
-                WebResponse response = request.GetResponse();
-                StreamReader sr = new StreamReader(response.GetResponseStream());
-                var stringGelen = sr.ReadToEnd();
+                string stringGelen;
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
+                    stringGelen = sr.ReadToEnd();
 
                 XDocument doc = XDocument.Parse(stringGelen);
 

@@ -39,13 +39,18 @@ namespace EvviVia
 
 					var sw = new StreamWriter(fs, new UTF8Encoding(false));
 
-					using (var frm = new FrmSayim(sw, "yenisayim", saveFileDialog1.FileName))
+					try
 					{
-						frm.ShowDialog();
+						using (var frm = new FrmSayim(sw, "yenisayim", saveFileDialog1.FileName))
+						{
+							frm.ShowDialog();
+						}
 					}
-
-					sw.Close();
-					sw.Dispose();
+					finally
+					{
+						sw.Close();
+						sw.Dispose();
+					}
 				}
 			}
 			catch (Exception ex)
@@ -70,13 +75,18 @@ namespace EvviVia
 
 					var sw = File.AppendText(openFileDialog1.FileName);
 
-					using (var frm = new FrmSayim(sw, "mevcutsayim", openFileDialog1.FileName))
+					try
 					{
-						frm.ShowDialog();
+						using (var frm = new FrmSayim(sw, "mevcutsayim", openFileDialog1.FileName))
+						{
+							frm.ShowDialog();
+						}
 					}
-
-					sw.Close();
-					sw.Dispose();
+					finally
+					{
+						sw.Close();
+						sw.Dispose();
+					}
 				}
 			}
 			catch (Exception ex)

@@ -64,7 +64,7 @@ namespace EvviVia
         {
             if (SeciliSatir(gridSeriNo) >= 0)
             {
-                DataRow satir = SeriNoTablosu.Rows[gridSeriNo.CurrentRowIndex];
+                DataRow satir = ((DataRowView)SeriNoBinding[gridSeriNo.CurrentRowIndex]).Row;
                 DialogResult result = MessageBox.Show("Seçili seri no ( " + satir["SeriNo"] + " ) silinecektir. Devam etmek istiyor musunuz?", "Dikkat!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (result == DialogResult.Yes)
                     BagsizDegistir(gridSeriNo, () => SeriNoTablosu.Rows.Remove(satir));

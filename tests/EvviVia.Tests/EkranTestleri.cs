@@ -179,10 +179,37 @@ namespace EvviVia.Tests
             Assert.Empty(kalemler);
         }
 
-        private static List<string> FiyatGor(string barkod, out DataTable gosterilen, out string cinsi)
+        [Theory]
+        [InlineData(typeof(FrmEksik), "gridEksik")]
+        [InlineData(typeof(FrmDepoTransferi), "gridTransfer")]
+        public void GuncellenenMiktarSayiDegilseReddedilirVeDuzeltilebilir(Type ekran, string grid)
+        {
+            BindingList<Kalem> kalemler = null;
+            var satirlar = new List<string>();
+
+            List<string> mesajlar = Ac(() => (Form)Activator.CreateInstance(ekran), frm =>
+            {
+                if (frm is FrmDepoTransferi)
+                    Alan<TabControl>(frm, "tabTransferFisi").SelectedIndex = 1;
+                Ekle(frm, Barkod1, "3");
+                MiktarDegistir(frm, grid, 0, "abc");
+                kalemler = Alan<BindingList<Kalem>>(frm, "KalemListesi");
+                satirlar.AddRange(Satirlar(kalemler));
+                Alan<TextBox>(frm, "txtMiktar").Text = "4";
+                Tikla(frm, "BtnGuncelle_Click");
+                Tikla(frm, "menuGeri_Click");
+            });
+
+            Assert.Equal(new[] { Assert.Throws<FormatException>(() => double.Parse("abc")).Message }, mesajlar);
+            Assert.Equal(new[] { "E8STK1:3" }, satirlar);
+            Assert.Equal(new[] { "E8STK1:4" }, Satirlar(kalemler));
+        }
+
+        private static List<string> FiyatGor(string barkod, out DataTable gosterilen, out string cinsi, out bool stilUygulandi)
         {
             DataTable tablo = null;
             string metin = null;
+            bool stilli = false;
             List<string> mesajlar = Ac(() => new FrmFiyatOffline(), frm =>
             {
                 Alan<TextBox>(frm, "txtBarkod").Text = barkod;
@@ -190,9 +217,11 @@ namespace EvviVia.Tests
                 DataGrid grid = Alan<DataGrid>(frm, "gridFiyat");
                 tablo = grid.DataSource == null ? null : ((DataTable)grid.DataSource).DefaultView.ToTable();
                 metin = Alan<TextBox>(frm, "textBox1").Text;
+                stilli = tablo != null && grid.TableStyles.Contains(tablo.TableName);
             });
             gosterilen = tablo;
             cinsi = metin;
+            stilUygulandi = stilli;
             return mesajlar;
         }
 
@@ -208,9 +237,10 @@ namespace EvviVia.Tests
                             INSERT INTO fiyatlar VALUES ('Toptan', 8001, 'T1', 'TL', 'S', '2026-01-01', 'ADET', 30, 10, 8002, 'H');
                             INSERT INTO fiyatlar VALUES ('Perakende', 8002, 'P1', 'TL', 'S', '2026-01-01', 'ADET', 0, 99, 8003, 'H');");
 
-            List<string> mesajlar = FiyatGor(Barkod1, out DataTable gosterilen, out string cinsi);
+            List<string> mesajlar = FiyatGor(Barkod1, out DataTable gosterilen, out string cinsi, out bool stilUygulandi);
 
             Assert.Empty(mesajlar);
+            Assert.True(stilUygulandi);
             Assert.Equal(new[] { "P1:12.5", "T1:10" }, Fiyatlar(gosterilen));
             Assert.Equal("Kalem", cinsi);
         }
@@ -221,9 +251,9 @@ namespace EvviVia.Tests
             TestOrtam.Sql(@"INSERT INTO fiyatlar VALUES ('Alış', 8001, 'A1', 'TL', 'A', '2026-01-01', 'ADET', 0, 7, 8001, 'H');
                             INSERT INTO fiyatlar VALUES ('Perakende', 8001, 'P1', 'TL', 'S', '2026-01-01', 'ADET', 0, 12.5, 8002, 'H');");
 
-            FiyatGor(Barkod1, out DataTable gorebilen, out _);
+            FiyatGor(Barkod1, out DataTable gorebilen, out _, out _);
             Program.Kullanici.AlisFiyatiGor = false;
-            FiyatGor(Barkod1, out DataTable goremeyen, out _);
+            FiyatGor(Barkod1, out DataTable goremeyen, out _, out _);
 
             Assert.Equal(new[] { "A1:7", "P1:12.5" }, Fiyatlar(gorebilen));
             Assert.Equal(new[] { "P1:12.5" }, Fiyatlar(goremeyen));
@@ -232,7 +262,7 @@ namespace EvviVia.Tests
         [Fact]
         public void FiyatGorBosBarkoduReddeder()
         {
-            List<string> mesajlar = FiyatGor("", out DataTable gosterilen, out _);
+            List<string> mesajlar = FiyatGor("", out DataTable gosterilen, out _, out _);
 
             Assert.Equal(new[] { "Barkod boş bırakılamaz!" }, mesajlar);
             Assert.Null(gosterilen);

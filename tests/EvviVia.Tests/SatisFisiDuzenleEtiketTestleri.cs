@@ -114,6 +114,7 @@ namespace EvviVia.Tests
             TestOrtam.Sunucu(SunucuFisleriniSil);
             var mesajlar = new List<string>();
             string genelToplam = null;
+            bool eskiToplamlarKapandi = false;
 
             AnaMenudenAc("btn_SatisFisi_Click", f =>
             {
@@ -152,12 +153,17 @@ namespace EvviVia.Tests
                 TestOrtam.Alan<TabControl>(f, "tabFlexi").SelectedIndex = 3;
                 Application.DoEvents();
                 genelToplam = TestOrtam.Alan<Label>(f, "lbl_GenelToplamDoviz").Text;
+                var eskiToplamlar = TestOrtam.Alan<Panel>(f, "panel_Toplam").Controls.Cast<Control>().ToList();
+                TestOrtam.Alan<TabControl>(f, "tabFlexi").SelectedIndex = 1;
+                TestOrtam.Alan<TabControl>(f, "tabFlexi").SelectedIndex = 3;
+                eskiToplamlarKapandi = eskiToplamlar.All(c => c.IsDisposed);
                 mesajlar.AddRange(Evet(() => TestOrtam.Cagir(f, "menuKaydet_Click")));
             });
 
             Assert.Equal(new[] { "Barkod boş bırakılamaz!", Assert.Throws<FormatException>(() => double.Parse("")).Message, "İşlem başarılı.", GonderSorusu }, mesajlar);
             // 2 x 5 TL %10 isk. %10 KDV = 9,9; 2 x 100 TL %20 KDV = 240; 2 USD x 32 %20 KDV = 76,8 (demo: en çok üç kalem)
             Assert.Equal(326.7.ToString("F2") + " TL", genelToplam);
+            Assert.True(eskiToplamlarKapandi);
             Assert.Equal(32m, Convert.ToDecimal(TestOrtam.SqlDeger("SELECT kur FROM doviz WHERE dovizkodu = 'USD'")));
             Assert.Equal("MERKEZ//" + 326.7, string.Join("/", TestOrtam.SqlDeger("SELECT DepoKodu FROM dokumanlar"), TestOrtam.SqlDeger("SELECT CariId FROM dokumanlar"), TestOrtam.SqlDeger("SELECT GenelToplam FROM dokumanlar")));
             var kalemler = dokumanDAL.KalemleriGetir(1);

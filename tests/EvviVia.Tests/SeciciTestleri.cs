@@ -206,5 +206,21 @@ namespace EvviVia.Tests
             Assert.Equal(new[] { true, true }, odak);
             Assert.Equal(new[] { "SN1", "SN2" }, seriNo.SeriNoList);
         }
+
+        [Fact]
+        public void SiraliListedeSilinecekSeriNoSeciliSatirdakidir()
+        {
+            List<string> mesajlar = null;
+
+            MesajKutusu.Yakala(() => new FrmSeriNo(new List<string> { "SN3", "SN1", "SN2" }).ShowDialog(), pencere =>
+            {
+                ((BindingSource)Alan(pencere, "SeriNoBinding")).Sort = "SeriNo";   // başlığa tıklamak gibi: SN1, SN2, SN3
+                ((DataGrid)Alan(pencere, "gridSeriNo")).CurrentRowIndex = 2;
+                mesajlar = MesajKutusu.Yakala(() => Cagir(pencere, "btnSil_Click"));
+                Cagir(pencere, "menuVazgec_Click");
+            });
+
+            Assert.Equal(new[] { "Seçili seri no ( SN3 ) silinecektir. Devam etmek istiyor musunuz?" }, mesajlar);
+        }
     }
 }
